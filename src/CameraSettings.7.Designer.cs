@@ -1,0 +1,409 @@
+namespace PES2012CameraSettings
+{
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using System;
+    using System.Windows.Forms;
+
+    [DesignerGenerated]
+    public class CameraSettings : Form
+    {
+        internal virtual ToolStripMenuItem OpenEXEOriginalToolStripMenuItem { get; set; }
+
+        internal virtual ToolStripMenuItem OpenEXECrackedToolStripMenuItem { get; set; }
+
+        internal virtual ToolStripMenuItem SaveEXECrackedToolStripMenuItem { get; set; }
+
+        internal virtual TextBox TextBoxLongFar { get; set; }
+
+        internal virtual TextBox TextBoxLongNear { get; set; }
+
+        internal virtual TextBox TextBoxLongHeight { get; set; }
+
+        internal virtual TextBox TextBoxMidRangeFar { get; set; }
+
+        internal virtual TextBox TextBoxMidRangeNear { get; set; }
+
+        internal virtual TextBox TextBoxMidRangeHeight { get; set; }
+
+        internal virtual TextBox TextBoxLiveBroadFar { get; set; }
+
+        internal virtual TextBox TextBoxLiveBroadNear { get; set; }
+
+        internal virtual TextBox TextBoxLiveBroadHeight { get; set; }
+
+        internal virtual TextBox TextBoxPlayFar { get; set; }
+
+        internal virtual TextBox TextBoxPlayNear { get; set; }
+
+        internal virtual TextBox TextBoxPlayHeight { get; set; }
+
+        internal virtual TextBox TextBoxVertWideFar { get; set; }
+
+        internal virtual TextBox TextBoxVertWideNear { get; set; }
+
+        internal virtual TextBox TextBoxVertWideHeight { get; set; }
+
+        internal virtual TextBox TextBoxPitchFar { get; set; }
+
+        internal virtual TextBox TextBoxPitchNear { get; set; }
+
+        internal virtual TextBox TextBoxPitchHeight { get; set; }
+
+        internal virtual TextBox TextBoxNormalBlimpFar { get; set; }
+
+        internal virtual TextBox TextBoxNormalBlimpNear { get; set; }
+
+        internal virtual TextBox TextBoxNormalBlimpHeight { get; set; }
+
+        internal virtual TextBox TextBoxNormalWideFar { get; set; }
+
+        internal virtual TextBox TextBoxNormalwideNear { get; set; }
+
+        internal virtual TextBox TextBoxNormalWideHeight { get; set; }
+
+        internal virtual TextBox TextBoxPfad { get; set; }
+
+        internal virtual GroupBox GroupBoxCameraTye { get; set; }
+
+        internal virtual NumericUpDown NumericUpDownCameraAngel { get; set; }
+
+        internal virtual ToolStripMenuItem RestorePES2012CameraToolStripMenuItem { get; set; }
+
+        internal virtual TextBox TextBoxModulatorPitch { get; set; }
+
+        internal virtual TextBox TextBoxModulatorBlimp { get; set; }
+
+        internal virtual TextBox TextBoxModulatorWide { get; set; }
+
+        internal virtual TextBox TextBoxAnglePitch { get; set; }
+
+        internal virtual TextBox TextBoxAngleBlimp { get; set; }
+
+        internal virtual TextBox TextBoxAngleWide { get; set; }
+
+        internal virtual ToolStripMenuItem BackupPES2012exeToolStripMenuItem { get; set; }
+
+        internal virtual GroupBox GroupBoxBlur { get; set; }
+
+        internal virtual GroupBox GroupBoxReplay { get; set; }
+
+        internal virtual TextBox TextBoxReplayShot { get; set; }
+
+        internal virtual TextBox TextBoxReplayGoal { get; set; }
+
+        internal virtual TextBox TextBoxReplayFoul { get; set; }
+
+        internal virtual TextBox TextBoxReplayOffside { get; set; }
+
+        internal virtual TextBox TextBoxBlurEffect { get; set; }
+
+        internal virtual Label lblLoadGame { get; set; }
+
+        internal virtual TextBox TextBoxAngleLiveBroad { get; set; }
+
+        internal virtual TextBox TextBoxAnglePlayer { get; set; }
+
+        internal virtual TextBox TextBoxAngleVertiWide { get; set; }
+
+        internal virtual TextBox TextBoxAngleMidRange { get; set; }
+
+        internal virtual TextBox TextBoxAnglelLong { get; set; }
+
+        internal virtual TextBox TextBoxModulatorLong { get; set; }
+
+        internal virtual TextBox TextBoxModulatorMidRange { get; set; }
+
+        internal virtual TextBox TextBoxModulatorLiveBroad { get; set; }
+
+        internal virtual TextBox TextBoxModulatorPlayer { get; set; }
+
+        internal virtual TextBox TextBoxModulatorVertiWide { get; set; }
+
+        internal virtual ToolStripMenuItem ToolStripOpenSkidrow1 { get; set; }
+
+        internal virtual ToolStripMenuItem ToolStripSaveRealoaded1 { get; set; }
+
+        internal virtual TextBox TextBoxReplayOffside1 { get; set; }
+
+        internal virtual TextBox TextBoxReplayOffside2 { get; set; }
+
+        internal virtual ListBox ListBoxBlurAUS { get; set; }
+
+        internal virtual TextBox TextBoxHiddenVerticalFarFar { get; set; }
+
+        internal virtual TextBox TextBoxHiddenVerticalFarNear { get; set; }
+
+        internal virtual TextBox TextBoxHiddenVerticalFarHigh { get; set; }
+
+        internal virtual TextBox TextBoxHiddenFrontFar { get; set; }
+
+        internal virtual TextBox TextBoxHiddenFrontNear { get; set; }
+
+        internal virtual TextBox TextBoxHiddenFrontHigh { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingCloseFar { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingCloseNear { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingCloseHigh { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingLongFar { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingLongNear { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingLongHigh { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingWideFar { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingWideNear { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingWideHigh { get; set; }
+
+        internal virtual TextBox TextBoxHiddenCloseFar { get; set; }
+
+        internal virtual TextBox TextBoxHiddenCloseNear { get; set; }
+
+        internal virtual TextBox TextBoxHiddenCloseHigh { get; set; }
+
+        internal virtual TextBox TextBoxHiddenCloseModulator { get; set; }
+
+        internal virtual TextBox TextBoxHiddenCloseAngle { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingWideModulator { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingWideAngle { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingCloseModulator { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingCloseAngle { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingLongModulator { get; set; }
+
+        internal virtual TextBox TextBoxHiddenBroadcastingLongAngle { get; set; }
+
+        internal virtual TextBox TextBoxHiddenFrontModulator { get; set; }
+
+        internal virtual TextBox TextBoxHiddenFrontAngle { get; set; }
+
+        internal virtual TextBox TextBoxHiddenVerticalFarModulator { get; set; }
+
+        internal virtual TextBox TextBoxHiddenVerticalFarAngle { get; set; }
+
+        internal virtual ToolStripMenuItem ToolStripOpenReloaded1 { get; set; }
+
+        internal virtual ToolStripMenuItem ToolStripSaveSkidrow1 { get; set; }
+
+        internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSAVE11 { get; set; }
+
+        internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSave12 { get; set; }
+
+        internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSave13 { get; set; }
+
+        internal virtual CheckBox CheckBoxEXE140cracked { get; set; }
+
+        private void ToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Bin-File (pes2013.exe)|*.exe";
+            openFileDialog.FileName = "pes2013.exe";
+            openFileDialog.Title = "Datei Öffnen";
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                string fileName = openFileDialog.FileName;
+                TextBoxPfad.Text = fileName;
+                System.IO.BinaryReader Stream = new System.IO.BinaryReader(openFileDialog.OpenFile(), System.Text.Encoding.Default);
+
+                // Normal
+                Stream.BaseStream.Position = 17744278L; // Normal Wide Height
+                TextBoxNormalWideHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744286L; // Normal Wide near
+                TextBoxNormalwideNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744291L; // Normal Wide Far
+                TextBoxNormalWideFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744430L; // Normal Blimp Height
+                TextBoxNormalBlimpHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744438L; // Normal Blimp Near
+                TextBoxNormalBlimpNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744443L; // Normal Blimp Far
+                TextBoxNormalBlimpFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744354L; // Pitch Height
+                TextBoxPitchHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744362L; // Pitch Near
+                TextBoxPitchNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744367L; // Pitch Far
+                TextBoxPitchFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745038L; // Verti. Wide Height
+                TextBoxVertWideHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745046L; // Verti. Wide Near
+                TextBoxVertWideNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745051L; // Verti. Wide Far
+                TextBoxVertWideFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745114L; // Player Height
+                TextBoxPlayHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745122L; // Player Near
+                TextBoxPlayNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745127L; // Player Far
+                TextBoxPlayFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744658L; // Live Broad Height
+                TextBoxLiveBroadHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744666L; // Live Broad Near
+                TextBoxLiveBroadNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744671L; // Live Broad Far
+                TextBoxLiveBroadFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744126L; // Mid Range Height
+                TextBoxMidRangeHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744134L; // Mid Range Near
+                TextBoxMidRangeNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744139L; // Mid Range Far
+                TextBoxMidRangeFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744202L; // Long Height
+                TextBoxLongHeight.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744210L; // Long Near
+                TextBoxLongNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744215L; // Long Far
+                TextBoxLongFar.Text = Conversions.ToString(Stream.ReadByte());
+
+                // Hidden
+                Stream.BaseStream.Position = 17744050L; // Hidden Close Height
+                TextBoxHiddenCloseHigh.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744058L; // Hidden Close Near
+                TextBoxHiddenCloseNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744063L; // Hidden Close Far
+                TextBoxHiddenCloseFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744506L; // Hidden Broadcasting Wide Height
+                TextBoxHiddenBroadcastingWideHigh.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744514L; // Hidden Broadcasting Wide Near
+                TextBoxHiddenBroadcastingWideNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744519L; // Hidden Broadcasting Wide Far
+                TextBoxHiddenBroadcastingWideFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744582L; // Hidden Broadcasting Long Height
+                TextBoxHiddenBroadcastingLongHigh.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744590L; // Hidden Broadcasting Long Near
+                TextBoxHiddenBroadcastingLongNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744595L; // Hidden Broadcasting Long Far
+                TextBoxHiddenBroadcastingLongFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744734L; // Hidden Broadcasting Close Height
+                TextBoxHiddenBroadcastingCloseHigh.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744742L; // Hidden Broadcasting Close Near
+                TextBoxHiddenBroadcastingCloseNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744747L; // Hidden Broadcasting Close Far
+                TextBoxHiddenBroadcastingCloseFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745266L; // Hidden Front Height
+                TextBoxHiddenFrontHigh.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745274L; // Hidden Front Near
+                TextBoxHiddenFrontNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745279L; // Hidden Front Far
+                TextBoxHiddenFrontFar.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745342L; // Hidden Vertical Far Height
+                TextBoxHiddenVerticalFarHigh.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745350L; // Hidden Vertical Far Near
+                TextBoxHiddenVerticalFarNear.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745355L; // Hidden Vertical Far Far
+                TextBoxHiddenVerticalFarFar.Text = Conversions.ToString(Stream.ReadByte());
+
+                // Angle
+                Stream.BaseStream.Position = 17744378L; // Angle Pitch
+                TextBoxAnglePitch.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744302L; // Angle Wide
+                TextBoxAngleWide.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744226L; // Angle Long
+                TextBoxAnglelLong.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744150L; // Angel MidRange
+                TextBoxAngleMidRange.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744682L; // Angle Live Broad
+                TextBoxAngleLiveBroad.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744454L; // Angle Blimp
+                TextBoxAngleBlimp.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745062L; // Angle Verti. Wide
+                TextBoxAngleVertiWide.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745138L; // Angle Player
+                TextBoxAnglePlayer.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744074L; // Angle Hidden Close
+                TextBoxHiddenCloseAngle.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744530L;// Angle Hidden Broadcasting Wide 
+                TextBoxHiddenBroadcastingWideAngle.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744606L;// Angle Hidden Broadcasting Long
+                TextBoxHiddenBroadcastingLongAngle.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744758L; // Angle Hidden Broadcasting Close
+                TextBoxHiddenBroadcastingCloseAngle.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745290L; // Angle Hidden Front
+                TextBoxHiddenFrontAngle.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745366L; // Angle Hidden Vertical Far
+                TextBoxHiddenVerticalFarAngle.Text = Conversions.ToString(Stream.ReadByte());
+
+                // Modulator - PlusMinus
+                Stream.BaseStream.Position = 17744379L; // Modulator Pitch 
+                TextBoxModulatorPitch.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744303L; // Modulator Wide 
+                TextBoxModulatorWide.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744227L; // Modulator Long
+                TextBoxModulatorLong.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744151L; // Modulator MidRange
+                TextBoxModulatorMidRange.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744683L; // Modulator Live Broad
+                TextBoxModulatorLiveBroad.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744455L; // Modulator Blimp
+                TextBoxModulatorBlimp.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745063L; // Modulator Verti. Wide
+                TextBoxModulatorVertiWide.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745139L; // Modulator Player
+                TextBoxModulatorPlayer.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744075L; //Modulator Hidden Close
+                TextBoxHiddenCloseModulator.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744531L; //Modulator Hidden Broadcasting Wide
+                TextBoxHiddenBroadcastingWideModulator.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744607L; // Modulator Hidden Broadcasting Long
+                TextBoxHiddenBroadcastingLongModulator.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744759L; // Modulator Hidden Broadcasting Close
+                TextBoxHiddenBroadcastingCloseModulator.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745291L; // Modulator Hidden Front
+                TextBoxHiddenFrontModulator.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17745367L; // Modulator Hidden Vertical Far
+                TextBoxHiddenVerticalFarModulator.Text = Conversions.ToString(Stream.ReadByte());
+
+                // Replay Slowmotion
+                Stream.BaseStream.Position = 4777391L; // Replay Shot
+                TextBoxReplayShot.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 4777335L; // Replay Goal                    
+                TextBoxReplayGoal.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 4777363L; // Replay Foul
+                TextBoxReplayFoul.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 4777531L; // Replay Offside
+                TextBoxReplayOffside.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 4777559L; // Replay Offside1
+                TextBoxReplayOffside1.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 4777869L; // Replay Offside2
+                TextBoxReplayOffside2.Text = Conversions.ToString(Stream.ReadByte());
+
+                // Blur Effect
+                Stream.BaseStream.Position = 15438907L; // Blur Effect
+                TextBoxBlurEffect.Text = Conversions.ToString(Stream.ReadByte());
+
+
+                Stream.Close();
+            }
+            CheckBoxEXE140cracked.Checked = true;
+            ToolStripOpenSkidrow1.Enabled = false;
+            ToolStripOpenReloaded1.Enabled = false;
+            ToolStripSaveRealoaded1.Enabled = false;
+            ToolStripSaveSkidrow1.Enabled = false;
+            OpenEXEOriginalToolStripMenuItem.Enabled = false;
+            OpenEXECrackedToolStripMenuItem.Enabled = false;
+            SaveEXECrackedToolStripMenuItem.Enabled = true;
+            ToolStripSaveRealoaded1.Enabled = false;
+            RELOADEDToolStripMenuItemSAVE11.Enabled = false;
+            RELOADEDToolStripMenuItemSave12.Enabled = false;
+            RELOADEDToolStripMenuItemSave13.Enabled = false;
+            GroupBoxCameraTye.Enabled = true;
+            GroupBoxBlur.Enabled = true;
+            GroupBoxReplay.Enabled = true;
+            NumericUpDownCameraAngel.Enabled = true;
+            RestorePES2012CameraToolStripMenuItem.Enabled = true;
+            BackupPES2012exeToolStripMenuItem.Enabled = true;
+            ListBoxBlurAUS.SelectedIndex = 0;
+            lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
+
+        }
+    }
+}
