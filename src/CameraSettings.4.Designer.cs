@@ -2,7 +2,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace PES2012CameraSettings
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class CameraSettings : System.Windows.Forms.Form
     {
         internal virtual System.Windows.Forms.ToolStripMenuItem OpenEXEOriginalToolStripMenuItem { get; set; }
@@ -99,7 +98,53 @@ namespace PES2012CameraSettings
         internal virtual System.Windows.Forms.TextBox TextBoxHiddenVerticalFarAngle { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSave110 { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSave130 { get; set; }
-        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSave140 { get; set; }
+        internal virtual System.Windows.Forms.MenuStrip MenuStrip1 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem FileToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemOpen110 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemOpen120 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemOpen130 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem RELOADEDToolStripMenuItemRELOADED11 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem RELOADEDToolStripMenuItemRELOADED12 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem RELOADEDToolStripMenuItemRELOADED13 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemSave120 { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem CloseToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem LinksToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem PesonlinedeToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem PescornernetToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem ModdingwaycomToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.ToolStripMenuItem ReadmeToolStripMenuItem { get; set; }
+        internal virtual System.Windows.Forms.TabControl TabControl1 { get; set; }
+        internal virtual System.Windows.Forms.TabPage TabPage1 { get; set; }
+        internal virtual System.Windows.Forms.TabPage TabPage2 { get; set; }
+        internal virtual System.Windows.Forms.ComboBox ComboBoxCamera { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDownHeight { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDownNearSide { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDownFarSide { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDownCameraModulator { get; set; }
+        internal virtual System.Windows.Forms.Label LabelHeight { get; set; }
+        internal virtual System.Windows.Forms.Label LabelNearSide { get; set; }
+        internal virtual System.Windows.Forms.Label LabelFarSide { get; set; }
+        internal virtual System.Windows.Forms.Label LabelCameraAngel { get; set; }
+        internal virtual System.Windows.Forms.Label LabelCameraModulator { get; set; }
+        internal virtual System.Windows.Forms.Button ButtonAccept { get; set; }
+        internal virtual System.Windows.Forms.PictureBox PictureBox1 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoximportPES10 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoximportPES11 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxReplayShot { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxReplayGoal { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxReplayFoul { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxReplayOffside { get; set; }
+        internal virtual System.Windows.Forms.Label LabelReplayShot { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE100org { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE100cracked { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE100cracked1 { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE110org { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE110cracked { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE120cracked { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE130org { get; set; }
+        internal virtual System.Windows.Forms.CheckBox CheckBoxEXE130cracked { get; set; }
 
         private void ToolStripMenuItemOpen120_Click(object sender, System.EventArgs e)
         {

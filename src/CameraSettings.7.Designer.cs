@@ -5,190 +5,13 @@ namespace PES2012CameraSettings
     using System;
     using System.Windows.Forms;
 
-    [DesignerGenerated]
-    public class CameraSettings : Form
+    public partial class CameraSettings : Form
     {
-        internal virtual ToolStripMenuItem OpenEXEOriginalToolStripMenuItem { get; set; }
-
-        internal virtual ToolStripMenuItem OpenEXECrackedToolStripMenuItem { get; set; }
-
         internal virtual ToolStripMenuItem SaveEXECrackedToolStripMenuItem { get; set; }
-
-        internal virtual TextBox TextBoxLongFar { get; set; }
-
-        internal virtual TextBox TextBoxLongNear { get; set; }
-
-        internal virtual TextBox TextBoxLongHeight { get; set; }
-
-        internal virtual TextBox TextBoxMidRangeFar { get; set; }
-
-        internal virtual TextBox TextBoxMidRangeNear { get; set; }
-
-        internal virtual TextBox TextBoxMidRangeHeight { get; set; }
-
-        internal virtual TextBox TextBoxLiveBroadFar { get; set; }
-
-        internal virtual TextBox TextBoxLiveBroadNear { get; set; }
-
-        internal virtual TextBox TextBoxLiveBroadHeight { get; set; }
-
-        internal virtual TextBox TextBoxPlayFar { get; set; }
-
-        internal virtual TextBox TextBoxPlayNear { get; set; }
-
-        internal virtual TextBox TextBoxPlayHeight { get; set; }
-
-        internal virtual TextBox TextBoxVertWideFar { get; set; }
-
-        internal virtual TextBox TextBoxVertWideNear { get; set; }
-
-        internal virtual TextBox TextBoxVertWideHeight { get; set; }
-
-        internal virtual TextBox TextBoxPitchFar { get; set; }
-
-        internal virtual TextBox TextBoxPitchNear { get; set; }
-
-        internal virtual TextBox TextBoxPitchHeight { get; set; }
-
-        internal virtual TextBox TextBoxNormalBlimpFar { get; set; }
-
-        internal virtual TextBox TextBoxNormalBlimpNear { get; set; }
-
-        internal virtual TextBox TextBoxNormalBlimpHeight { get; set; }
-
-        internal virtual TextBox TextBoxNormalWideFar { get; set; }
-
-        internal virtual TextBox TextBoxNormalwideNear { get; set; }
-
-        internal virtual TextBox TextBoxNormalWideHeight { get; set; }
-
-        internal virtual TextBox TextBoxPfad { get; set; }
-
-        internal virtual GroupBox GroupBoxCameraTye { get; set; }
-
-        internal virtual NumericUpDown NumericUpDownCameraAngel { get; set; }
-
-        internal virtual ToolStripMenuItem RestorePES2012CameraToolStripMenuItem { get; set; }
-
-        internal virtual TextBox TextBoxModulatorPitch { get; set; }
-
-        internal virtual TextBox TextBoxModulatorBlimp { get; set; }
-
-        internal virtual TextBox TextBoxModulatorWide { get; set; }
-
-        internal virtual TextBox TextBoxAnglePitch { get; set; }
-
-        internal virtual TextBox TextBoxAngleBlimp { get; set; }
-
-        internal virtual TextBox TextBoxAngleWide { get; set; }
-
-        internal virtual ToolStripMenuItem BackupPES2012exeToolStripMenuItem { get; set; }
-
-        internal virtual GroupBox GroupBoxBlur { get; set; }
-
-        internal virtual GroupBox GroupBoxReplay { get; set; }
-
-        internal virtual TextBox TextBoxReplayShot { get; set; }
-
-        internal virtual TextBox TextBoxReplayGoal { get; set; }
-
-        internal virtual TextBox TextBoxReplayFoul { get; set; }
-
-        internal virtual TextBox TextBoxReplayOffside { get; set; }
-
-        internal virtual TextBox TextBoxBlurEffect { get; set; }
-
-        internal virtual Label lblLoadGame { get; set; }
-
-        internal virtual TextBox TextBoxAngleLiveBroad { get; set; }
-
-        internal virtual TextBox TextBoxAnglePlayer { get; set; }
-
-        internal virtual TextBox TextBoxAngleVertiWide { get; set; }
-
-        internal virtual TextBox TextBoxAngleMidRange { get; set; }
-
-        internal virtual TextBox TextBoxAnglelLong { get; set; }
-
-        internal virtual TextBox TextBoxModulatorLong { get; set; }
-
-        internal virtual TextBox TextBoxModulatorMidRange { get; set; }
-
-        internal virtual TextBox TextBoxModulatorLiveBroad { get; set; }
-
-        internal virtual TextBox TextBoxModulatorPlayer { get; set; }
-
-        internal virtual TextBox TextBoxModulatorVertiWide { get; set; }
 
         internal virtual ToolStripMenuItem ToolStripOpenSkidrow1 { get; set; }
 
         internal virtual ToolStripMenuItem ToolStripSaveRealoaded1 { get; set; }
-
-        internal virtual TextBox TextBoxReplayOffside1 { get; set; }
-
-        internal virtual TextBox TextBoxReplayOffside2 { get; set; }
-
-        internal virtual ListBox ListBoxBlurAUS { get; set; }
-
-        internal virtual TextBox TextBoxHiddenVerticalFarFar { get; set; }
-
-        internal virtual TextBox TextBoxHiddenVerticalFarNear { get; set; }
-
-        internal virtual TextBox TextBoxHiddenVerticalFarHigh { get; set; }
-
-        internal virtual TextBox TextBoxHiddenFrontFar { get; set; }
-
-        internal virtual TextBox TextBoxHiddenFrontNear { get; set; }
-
-        internal virtual TextBox TextBoxHiddenFrontHigh { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingCloseFar { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingCloseNear { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingCloseHigh { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingLongFar { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingLongNear { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingLongHigh { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingWideFar { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingWideNear { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingWideHigh { get; set; }
-
-        internal virtual TextBox TextBoxHiddenCloseFar { get; set; }
-
-        internal virtual TextBox TextBoxHiddenCloseNear { get; set; }
-
-        internal virtual TextBox TextBoxHiddenCloseHigh { get; set; }
-
-        internal virtual TextBox TextBoxHiddenCloseModulator { get; set; }
-
-        internal virtual TextBox TextBoxHiddenCloseAngle { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingWideModulator { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingWideAngle { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingCloseModulator { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingCloseAngle { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingLongModulator { get; set; }
-
-        internal virtual TextBox TextBoxHiddenBroadcastingLongAngle { get; set; }
-
-        internal virtual TextBox TextBoxHiddenFrontModulator { get; set; }
-
-        internal virtual TextBox TextBoxHiddenFrontAngle { get; set; }
-
-        internal virtual TextBox TextBoxHiddenVerticalFarModulator { get; set; }
-
-        internal virtual TextBox TextBoxHiddenVerticalFarAngle { get; set; }
 
         internal virtual ToolStripMenuItem ToolStripOpenReloaded1 { get; set; }
 
@@ -199,8 +22,6 @@ namespace PES2012CameraSettings
         internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSave12 { get; set; }
 
         internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSave13 { get; set; }
-
-        internal virtual CheckBox CheckBoxEXE140cracked { get; set; }
 
         private void ToolStripMenuItem4_Click(object sender, EventArgs e)
         {
