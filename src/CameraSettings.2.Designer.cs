@@ -165,26 +165,26 @@ namespace PES2012CameraSettings {
                 binReader.BaseStream.Position = 15438907;
                 this.TextBoxBlurEffect.Text = binReader.ReadByte().ToString();
                 binReader.Close();
+                this.CheckBoxEXE100cracked1.Checked = true;
+                this.RELOADEDToolStripMenuItemSAVE11.Enabled = false;
+                this.RELOADEDToolStripMenuItemRELOADED11.Enabled = false;
+                this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
+                this.OpenEXECrackedToolStripMenuItem.Enabled = false;
+                this.SaveEXECrackedToolStripMenuItem.Enabled = true;
+                this.ToolStripSaveSkidrow1.Enabled = true;
+                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave12.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave13.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave14.Enabled = false;
+                this.GroupBoxCameraTye.Enabled = true;
+                this.GroupBoxBlur.Enabled = true;
+                this.GroupBoxReplay.Enabled = true;
+                this.NumericUpDownCameraAngel.Enabled = true;
+                this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
+                this.BackupPES2012exeToolStripMenuItem.Enabled = true;
+                this.ListBoxBlurAUS.SelectedIndex = 0;
+                this.lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
             }
-            this.CheckBoxEXE100cracked1.Checked = true;
-            this.RELOADEDToolStripMenuItemSAVE11.Enabled = false;
-            this.RELOADEDToolStripMenuItemRELOADED11.Enabled = false;
-            this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
-            this.OpenEXECrackedToolStripMenuItem.Enabled = false;
-            this.SaveEXECrackedToolStripMenuItem.Enabled = true;
-            this.ToolStripSaveSkidrow1.Enabled = true;
-            this.ToolStripSaveRealoaded1.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave12.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave13.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave14.Enabled = false;
-            this.GroupBoxCameraTye.Enabled = true;
-            this.GroupBoxBlur.Enabled = true;
-            this.GroupBoxReplay.Enabled = true;
-            this.NumericUpDownCameraAngel.Enabled = true;
-            this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
-            this.BackupPES2012exeToolStripMenuItem.Enabled = true;
-            this.ListBoxBlurAUS.SelectedIndex = 0;
-            this.lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
         }
 
         private void ToolStripMenuItemOpen110_Click(object sender, global::System.EventArgs e) {
@@ -352,25 +352,25 @@ namespace PES2012CameraSettings {
                 binReader.BaseStream.Position = 15438907;
                 this.TextBoxBlurEffect.Text = binReader.ReadByte().ToString();
                 binReader.Close();
-            }
-            this.CheckBoxEXE110org.Checked = true;
-            this.ToolStripOpen100Original.Enabled = false;
-            this.ToolStripSave100Org.Enabled = false;
-            this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
-            this.OpenEXECrackedToolStripMenuItem.Enabled = false;
-            this.SaveEXEOriginalToolStripMenuItem.Enabled = true;
-            this.ToolStripMenuItemSave120.Enabled = false;
-            this.ToolStripMenuItemSave130.Enabled = false;
-            this.ToolStripMenuItemSave140.Enabled = false;
+                this.CheckBoxEXE110org.Checked = true;
+                this.ToolStripOpen100Original.Enabled = false;
+                this.ToolStripSave100Org.Enabled = false;
+                this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
+                this.OpenEXECrackedToolStripMenuItem.Enabled = false;
+                this.SaveEXEOriginalToolStripMenuItem.Enabled = true;
+                this.ToolStripMenuItemSave120.Enabled = false;
+                this.ToolStripMenuItemSave130.Enabled = false;
+                this.ToolStripMenuItemSave140.Enabled = false;
 
-            this.GroupBoxCameraTye.Enabled = true;
-            this.GroupBoxBlur.Enabled = true;
-            this.GroupBoxReplay.Enabled = true;
-            this.NumericUpDownCameraAngel.Enabled = true;
-            this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
-            this.BackupPES2012exeToolStripMenuItem.Enabled = true;
-            this.ListBoxBlurAUS.SelectedIndex = 0;
-            this.lblLoadGame.Text = "pes2013 EXE loaded ...";
+                this.GroupBoxCameraTye.Enabled = true;
+                this.GroupBoxBlur.Enabled = true;
+                this.GroupBoxReplay.Enabled = true;
+                this.NumericUpDownCameraAngel.Enabled = true;
+                this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
+                this.BackupPES2012exeToolStripMenuItem.Enabled = true;
+                this.ListBoxBlurAUS.SelectedIndex = 0;
+                this.lblLoadGame.Text = "pes2013 EXE loaded ...";
+            }
         }
     }
 }

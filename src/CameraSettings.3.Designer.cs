@@ -178,27 +178,27 @@ namespace PES2012CameraSettings
                 reader.BaseStream.Position = 15438907L;
                 this.TextBoxBlurEffect.Text = Conversions.ToString(reader.ReadByte());
                 reader.Close();
+                this.CheckBoxEXE110cracked.Checked = true;
+                this.ToolStripOpenSkidrow1.Enabled = false;
+                this.ToolStripOpenReloaded1.Enabled = false;
+                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.ToolStripSaveSkidrow1.Enabled = false;
+                this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
+                this.OpenEXECrackedToolStripMenuItem.Enabled = false;
+                this.SaveEXECrackedToolStripMenuItem.Enabled = true;
+                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave12.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave13.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave14.Enabled = false;
+                this.GroupBoxCameraTye.Enabled = true;
+                this.GroupBoxBlur.Enabled = true;
+                this.GroupBoxReplay.Enabled = true;
+                this.NumericUpDownCameraAngel.Enabled = true;
+                this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
+                this.BackupPES2012exeToolStripMenuItem.Enabled = true;
+                this.ListBoxBlurAUS.SelectedIndex = 0;
+                this.lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
             }
-            this.CheckBoxEXE110cracked.Checked = true;
-            this.ToolStripOpenSkidrow1.Enabled = false;
-            this.ToolStripOpenReloaded1.Enabled = false;
-            this.ToolStripSaveRealoaded1.Enabled = false;
-            this.ToolStripSaveSkidrow1.Enabled = false;
-            this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
-            this.OpenEXECrackedToolStripMenuItem.Enabled = false;
-            this.SaveEXECrackedToolStripMenuItem.Enabled = true;
-            this.ToolStripSaveRealoaded1.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave12.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave13.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave14.Enabled = false;
-            this.GroupBoxCameraTye.Enabled = true;
-            this.GroupBoxBlur.Enabled = true;
-            this.GroupBoxReplay.Enabled = true;
-            this.NumericUpDownCameraAngel.Enabled = true;
-            this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
-            this.BackupPES2012exeToolStripMenuItem.Enabled = true;
-            this.ListBoxBlurAUS.SelectedIndex = 0;
-            this.lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
         }
     }
 }

@@ -231,35 +231,32 @@ namespace PES2012CameraSettings
                 // Close also disposes the stream returned by OpenFile, releasing the executable
                 // for later writes.
                 reader.Close();
+                this.CheckBoxEXE120cracked.Checked = true;
+                // The other open and save routes are disabled so that only the save matching this
+                // executable's offsets stays available. ToolStripSaveRealoaded1 is disabled twice,
+                // once here and again at 121.
+                this.ToolStripOpenSkidrow1.Enabled = false;
+                this.ToolStripOpenReloaded1.Enabled = false;
+                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.ToolStripSaveSkidrow1.Enabled = false;
+                this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
+                this.OpenEXECrackedToolStripMenuItem.Enabled = false;
+                this.SaveEXECrackedToolStripMenuItem.Enabled = true;
+                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.RELOADEDToolStripMenuItemSAVE11.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave13.Enabled = false;
+                this.RELOADEDToolStripMenuItemSave14.Enabled = false;
+                this.GroupBoxCameraTye.Enabled = true;
+                this.GroupBoxBlur.Enabled = true;
+                this.GroupBoxReplay.Enabled = true;
+                this.NumericUpDownCameraAngel.Enabled = true;
+                this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
+                this.BackupPES2012exeToolStripMenuItem.Enabled = true;
+                // Selecting the first blur entry ensures the list has a defined selection once
+                // GroupBoxBlur becomes enabled; with an empty list, this assignment throws.
+                this.ListBoxBlurAUS.SelectedIndex = 0;
+                this.lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
             }
-            // These flags and control states are set even when the dialog is cancelled, so
-            // cancelling still enables saving and the editing groups with whatever the text boxes
-            // already hold.
-            this.CheckBoxEXE120cracked.Checked = true;
-            // The other open and save routes are disabled so that only the save matching this
-            // executable's offsets stays available. ToolStripSaveRealoaded1 is disabled twice,
-            // once here and again at 121.
-            this.ToolStripOpenSkidrow1.Enabled = false;
-            this.ToolStripOpenReloaded1.Enabled = false;
-            this.ToolStripSaveRealoaded1.Enabled = false;
-            this.ToolStripSaveSkidrow1.Enabled = false;
-            this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
-            this.OpenEXECrackedToolStripMenuItem.Enabled = false;
-            this.SaveEXECrackedToolStripMenuItem.Enabled = true;
-            this.ToolStripSaveRealoaded1.Enabled = false;
-            this.RELOADEDToolStripMenuItemSAVE11.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave13.Enabled = false;
-            this.RELOADEDToolStripMenuItemSave14.Enabled = false;
-            this.GroupBoxCameraTye.Enabled = true;
-            this.GroupBoxBlur.Enabled = true;
-            this.GroupBoxReplay.Enabled = true;
-            this.NumericUpDownCameraAngel.Enabled = true;
-            this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
-            this.BackupPES2012exeToolStripMenuItem.Enabled = true;
-            // Selecting the first blur entry ensures the list has a defined selection once
-            // GroupBoxBlur becomes enabled; with an empty list, this assignment throws.
-            this.ListBoxBlurAUS.SelectedIndex = 0;
-            this.lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
         }
     }
 }

@@ -402,36 +402,36 @@ namespace PES2012CameraSettings
                 TextBoxBlurEffect.Text = Conversions.ToString(readFile.ReadByte());
 
                 readFile.Close();
+
+                CheckBoxEXE120org.Checked = true;
+                ToolStripOpen100Original.Enabled = false;
+                ToolStripSave100Org.Enabled = false;
+
+
+                OpenEXEOriginalToolStripMenuItem.Enabled = false;
+                OpenEXECrackedToolStripMenuItem.Enabled = false;
+                SaveEXEOriginalToolStripMenuItem.Enabled = true;
+
+                ToolStripMenuItemSave110.Enabled = false;
+                ToolStripMenuItemSave130.Enabled = false;
+                ToolStripMenuItemSave140.Enabled = false;
+
+
+
+
+                //Settings Enabled
+                GroupBoxCameraTye.Enabled = true;
+                GroupBoxBlur.Enabled = true;
+                GroupBoxReplay.Enabled = true;
+                NumericUpDownCameraAngel.Enabled = true;
+                RestorePES2012CameraToolStripMenuItem.Enabled = true;
+                BackupPES2012exeToolStripMenuItem.Enabled = true;
+
+
+                ListBoxBlurAUS.SelectedIndex = 0;
+
+                lblLoadGame.Text = "pes2013 EXE loaded ...";
             }
-
-            CheckBoxEXE120org.Checked = true;
-            ToolStripOpen100Original.Enabled = false;
-            ToolStripSave100Org.Enabled = false;
-
-
-            OpenEXEOriginalToolStripMenuItem.Enabled = false;
-            OpenEXECrackedToolStripMenuItem.Enabled = false;
-            SaveEXEOriginalToolStripMenuItem.Enabled = true;
-
-            ToolStripMenuItemSave110.Enabled = false;
-            ToolStripMenuItemSave130.Enabled = false;
-            ToolStripMenuItemSave140.Enabled = false;
-
-
-
-
-            //Settings Enabled
-            GroupBoxCameraTye.Enabled = true;
-            GroupBoxBlur.Enabled = true;
-            GroupBoxReplay.Enabled = true;
-            NumericUpDownCameraAngel.Enabled = true;
-            RestorePES2012CameraToolStripMenuItem.Enabled = true;
-            BackupPES2012exeToolStripMenuItem.Enabled = true;
-
-
-            ListBoxBlurAUS.SelectedIndex = 0;
-
-            lblLoadGame.Text = "pes2013 EXE loaded ...";
         }
 
     }

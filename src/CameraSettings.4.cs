@@ -221,33 +221,33 @@ namespace PES2012CameraSettings
 				// The reads are finished, so the file handle is released here. It stays released
 				// until the file is opened again for saving.
 				fs.Close();
-			}
 
-			// This marks the original 2013 executable as the loaded target, so the matching save
-			// item is the only save option left enabled.
-			this.CheckBoxEXE140org.Checked = true;
-			// The other versions' open and save items are disabled so values read at these offsets
-			// are not written through another version's offsets.
-			this.ToolStripOpen100Original.Enabled = false;
-			this.ToolStripSave100Org.Enabled = false;
-			this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
-			this.OpenEXECrackedToolStripMenuItem.Enabled = false;
-			this.SaveEXEOriginalToolStripMenuItem.Enabled = true;
-			this.ToolStripMenuItemSave110.Enabled = false;
-			this.ToolStripMenuItemSave120.Enabled = false;
-			this.ToolStripMenuItemSave130.Enabled = false;
-			// The editing groups are enabled only now that the text boxes hold values read from a
-			// file.
-			this.GroupBoxCameraTye.Enabled = true;
-			this.GroupBoxBlur.Enabled = true;
-			this.GroupBoxReplay.Enabled = true;
-			this.NumericUpDownCameraAngel.Enabled = true;
-			this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
-			this.BackupPES2012exeToolStripMenuItem.Enabled = true;
-			// This selects the first blur list entry so the blur group never starts with no
-			// selection.
-			this.ListBoxBlurAUS.SelectedIndex = 0;
-			this.lblLoadGame.Text = "pes2013 EXE loaded ...";
+				// This marks the original 2013 executable as the loaded target, so the matching save
+				// item is the only save option left enabled.
+				this.CheckBoxEXE140org.Checked = true;
+				// The other versions' open and save items are disabled so values read at these offsets
+				// are not written through another version's offsets.
+				this.ToolStripOpen100Original.Enabled = false;
+				this.ToolStripSave100Org.Enabled = false;
+				this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
+				this.OpenEXECrackedToolStripMenuItem.Enabled = false;
+				this.SaveEXEOriginalToolStripMenuItem.Enabled = true;
+				this.ToolStripMenuItemSave110.Enabled = false;
+				this.ToolStripMenuItemSave120.Enabled = false;
+				this.ToolStripMenuItemSave130.Enabled = false;
+				// The editing groups are enabled only now that the text boxes hold values read from a
+				// file.
+				this.GroupBoxCameraTye.Enabled = true;
+				this.GroupBoxBlur.Enabled = true;
+				this.GroupBoxReplay.Enabled = true;
+				this.NumericUpDownCameraAngel.Enabled = true;
+				this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
+				this.BackupPES2012exeToolStripMenuItem.Enabled = true;
+				// This selects the first blur list entry so the blur group never starts with no
+				// selection.
+				this.ListBoxBlurAUS.SelectedIndex = 0;
+				this.lblLoadGame.Text = "pes2013 EXE loaded ...";
+			}
 		}
 		#endregion
 	}

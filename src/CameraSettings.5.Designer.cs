@@ -175,24 +175,24 @@ namespace PES2012CameraSettings
 				binaryReader.BaseStream.Position = 15438907L;
 				TextBoxBlurEffect.Text = Conversions.ToString(binaryReader.ReadByte());
 				binaryReader.Close();
+				CheckBoxEXE130org.Checked = true;
+				ToolStripOpen100Original.Enabled = false;
+				ToolStripSave100Org.Enabled = false;
+				OpenEXEOriginalToolStripMenuItem.Enabled = false;
+				OpenEXECrackedToolStripMenuItem.Enabled = false;
+				SaveEXEOriginalToolStripMenuItem.Enabled = true;
+				ToolStripMenuItemSave110.Enabled = false;
+				ToolStripMenuItemSave120.Enabled = false;
+				ToolStripMenuItemSave140.Enabled = false;
+				GroupBoxCameraTye.Enabled = true;
+				GroupBoxBlur.Enabled = true;
+				GroupBoxReplay.Enabled = true;
+				NumericUpDownCameraAngel.Enabled = true;
+				RestorePES2012CameraToolStripMenuItem.Enabled = true;
+				BackupPES2012exeToolStripMenuItem.Enabled = true;
+				ListBoxBlurAUS.SelectedIndex = 0;
+				lblLoadGame.Text = "pes2013 EXE loaded ...";
 			}
-			CheckBoxEXE130org.Checked = true;
-			ToolStripOpen100Original.Enabled = false;
-			ToolStripSave100Org.Enabled = false;
-			OpenEXEOriginalToolStripMenuItem.Enabled = false;
-			OpenEXECrackedToolStripMenuItem.Enabled = false;
-			SaveEXEOriginalToolStripMenuItem.Enabled = true;
-			ToolStripMenuItemSave110.Enabled = false;
-			ToolStripMenuItemSave120.Enabled = false;
-			ToolStripMenuItemSave140.Enabled = false;
-			GroupBoxCameraTye.Enabled = true;
-			GroupBoxBlur.Enabled = true;
-			GroupBoxReplay.Enabled = true;
-			NumericUpDownCameraAngel.Enabled = true;
-			RestorePES2012CameraToolStripMenuItem.Enabled = true;
-			BackupPES2012exeToolStripMenuItem.Enabled = true;
-			ListBoxBlurAUS.SelectedIndex = 0;
-			lblLoadGame.Text = "pes2013 EXE loaded ...";
 		}
 	}
 }

@@ -211,32 +211,32 @@ namespace PES2012CameraSettings
                 TextBoxBlurEffect.Text = Conversions.ToString(Reader1.ReadByte());
 
                 Reader1.Close();
+
+                // cracked EXE reloaded v1.3
+
+                CheckBoxEXE130cracked.Checked = true;
+                ToolStripOpenSkidrow1.Enabled = false;
+                ToolStripOpenReloaded1.Enabled = false;
+                ToolStripSaveRealoaded1.Enabled = false;
+                ToolStripSaveSkidrow1.Enabled = false;
+                OpenEXEOriginalToolStripMenuItem.Enabled = false;
+                OpenEXECrackedToolStripMenuItem.Enabled = false;
+                SaveEXECrackedToolStripMenuItem.Enabled = true;
+                ToolStripSaveRealoaded1.Enabled = false;
+                RELOADEDToolStripMenuItemSAVE11.Enabled = false;
+                RELOADEDToolStripMenuItemSave12.Enabled = false;
+                RELOADEDToolStripMenuItemSave14.Enabled = false;
+
+                GroupBoxCameraTye.Enabled = true;
+                GroupBoxBlur.Enabled = true;
+                GroupBoxReplay.Enabled = true;
+                NumericUpDownCameraAngel.Enabled = true;
+                RestorePES2012CameraToolStripMenuItem.Enabled = true;
+                BackupPES2012exeToolStripMenuItem.Enabled = true;
+
+                ListBoxBlurAUS.SelectedIndex = 0;
+                lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
             }
-
-            // cracked EXE reloaded v1.3
-
-            CheckBoxEXE130cracked.Checked = true;
-            ToolStripOpenSkidrow1.Enabled = false;
-            ToolStripOpenReloaded1.Enabled = false;
-            ToolStripSaveRealoaded1.Enabled = false;
-            ToolStripSaveSkidrow1.Enabled = false;
-            OpenEXEOriginalToolStripMenuItem.Enabled = false;
-            OpenEXECrackedToolStripMenuItem.Enabled = false;
-            SaveEXECrackedToolStripMenuItem.Enabled = true;
-            ToolStripSaveRealoaded1.Enabled = false;
-            RELOADEDToolStripMenuItemSAVE11.Enabled = false;
-            RELOADEDToolStripMenuItemSave12.Enabled = false;
-            RELOADEDToolStripMenuItemSave14.Enabled = false;
-
-            GroupBoxCameraTye.Enabled = true;
-            GroupBoxBlur.Enabled = true;
-            GroupBoxReplay.Enabled = true;
-            NumericUpDownCameraAngel.Enabled = true;
-            RestorePES2012CameraToolStripMenuItem.Enabled = true;
-            BackupPES2012exeToolStripMenuItem.Enabled = true;
-
-            ListBoxBlurAUS.SelectedIndex = 0;
-            lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
         }
     }
 }

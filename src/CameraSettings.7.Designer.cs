@@ -203,27 +203,27 @@ namespace PES2012CameraSettings
 
 
                 Stream.Close();
+                CheckBoxEXE140cracked.Checked = true;
+                ToolStripOpenSkidrow1.Enabled = false;
+                ToolStripOpenReloaded1.Enabled = false;
+                ToolStripSaveRealoaded1.Enabled = false;
+                ToolStripSaveSkidrow1.Enabled = false;
+                OpenEXEOriginalToolStripMenuItem.Enabled = false;
+                OpenEXECrackedToolStripMenuItem.Enabled = false;
+                SaveEXECrackedToolStripMenuItem.Enabled = true;
+                ToolStripSaveRealoaded1.Enabled = false;
+                RELOADEDToolStripMenuItemSAVE11.Enabled = false;
+                RELOADEDToolStripMenuItemSave12.Enabled = false;
+                RELOADEDToolStripMenuItemSave13.Enabled = false;
+                GroupBoxCameraTye.Enabled = true;
+                GroupBoxBlur.Enabled = true;
+                GroupBoxReplay.Enabled = true;
+                NumericUpDownCameraAngel.Enabled = true;
+                RestorePES2012CameraToolStripMenuItem.Enabled = true;
+                BackupPES2012exeToolStripMenuItem.Enabled = true;
+                ListBoxBlurAUS.SelectedIndex = 0;
+                lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
             }
-            CheckBoxEXE140cracked.Checked = true;
-            ToolStripOpenSkidrow1.Enabled = false;
-            ToolStripOpenReloaded1.Enabled = false;
-            ToolStripSaveRealoaded1.Enabled = false;
-            ToolStripSaveSkidrow1.Enabled = false;
-            OpenEXEOriginalToolStripMenuItem.Enabled = false;
-            OpenEXECrackedToolStripMenuItem.Enabled = false;
-            SaveEXECrackedToolStripMenuItem.Enabled = true;
-            ToolStripSaveRealoaded1.Enabled = false;
-            RELOADEDToolStripMenuItemSAVE11.Enabled = false;
-            RELOADEDToolStripMenuItemSave12.Enabled = false;
-            RELOADEDToolStripMenuItemSave13.Enabled = false;
-            GroupBoxCameraTye.Enabled = true;
-            GroupBoxBlur.Enabled = true;
-            GroupBoxReplay.Enabled = true;
-            NumericUpDownCameraAngel.Enabled = true;
-            RestorePES2012CameraToolStripMenuItem.Enabled = true;
-            BackupPES2012exeToolStripMenuItem.Enabled = true;
-            ListBoxBlurAUS.SelectedIndex = 0;
-            lblLoadGame.Text = "pes2013 EXE (RELOADED Version) loaded ...";
 
         }
     }

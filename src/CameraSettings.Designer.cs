@@ -175,23 +175,23 @@ namespace PES2012CameraSettings
 				TextBoxBlurEffect.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.Close();
 				}
+				CheckBoxEXE100org.Checked = true;
+				ToolStripMenuItemSave110.Enabled = false;
+				OpenEXEOriginalToolStripMenuItem.Enabled = false;
+				OpenEXECrackedToolStripMenuItem.Enabled = false;
+				SaveEXEOriginalToolStripMenuItem.Enabled = true;
+				ToolStripMenuItemSave120.Enabled = false;
+				ToolStripMenuItemSave130.Enabled = false;
+				ToolStripMenuItemSave140.Enabled = false;
+				GroupBoxCameraTye.Enabled = true;
+				GroupBoxBlur.Enabled = true;
+				GroupBoxReplay.Enabled = true;
+				NumericUpDownCameraAngel.Enabled = true;
+				RestorePES2012CameraToolStripMenuItem.Enabled = true;
+				BackupPES2012exeToolStripMenuItem.Enabled = true;
+				ListBoxBlurAUS.SelectedIndex = 0;
+				lblLoadGame.Text = "pes2013 EXE loaded ...";
 			}
-			CheckBoxEXE100org.Checked = true;
-			ToolStripMenuItemSave110.Enabled = false;
-			OpenEXEOriginalToolStripMenuItem.Enabled = false;
-			OpenEXECrackedToolStripMenuItem.Enabled = false;
-			SaveEXEOriginalToolStripMenuItem.Enabled = true;
-			ToolStripMenuItemSave120.Enabled = false;
-			ToolStripMenuItemSave130.Enabled = false;
-			ToolStripMenuItemSave140.Enabled = false;
-			GroupBoxCameraTye.Enabled = true;
-			GroupBoxBlur.Enabled = true;
-			GroupBoxReplay.Enabled = true;
-			NumericUpDownCameraAngel.Enabled = true;
-			RestorePES2012CameraToolStripMenuItem.Enabled = true;
-			BackupPES2012exeToolStripMenuItem.Enabled = true;
-			ListBoxBlurAUS.SelectedIndex = 0;
-			lblLoadGame.Text = "pes2013 EXE loaded ...";
 		}
 
 
@@ -364,26 +364,26 @@ namespace PES2012CameraSettings
 				TextBoxBlurEffect.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.Close();
 				}
+				CheckBoxEXE100cracked.Checked = true;
+				RELOADEDToolStripMenuItemSAVE11.Enabled = false;
+				RELOADEDToolStripMenuItemRELOADED11.Enabled = false;
+				OpenEXEOriginalToolStripMenuItem.Enabled = false;
+				OpenEXECrackedToolStripMenuItem.Enabled = false;
+				SaveEXECrackedToolStripMenuItem.Enabled = true;
+				ToolStripSaveRealoaded1.Enabled = true;
+				ToolStripSaveSkidrow1.Enabled = false;
+				RELOADEDToolStripMenuItemSave12.Enabled = false;
+				RELOADEDToolStripMenuItemSave13.Enabled = false;
+				RELOADEDToolStripMenuItemSave14.Enabled = false;
+				GroupBoxCameraTye.Enabled = true;
+				GroupBoxBlur.Enabled = true;
+				GroupBoxReplay.Enabled = true;
+				NumericUpDownCameraAngel.Enabled = true;
+				RestorePES2012CameraToolStripMenuItem.Enabled = true;
+				BackupPES2012exeToolStripMenuItem.Enabled = true;
+				ListBoxBlurAUS.SelectedIndex = 0;
+				lblLoadGame.Text = "pes2013 EXE (SKIDROW Version) loaded ...";
 			}
-			CheckBoxEXE100cracked.Checked = true;
-			RELOADEDToolStripMenuItemSAVE11.Enabled = false;
-			RELOADEDToolStripMenuItemRELOADED11.Enabled = false;
-			OpenEXEOriginalToolStripMenuItem.Enabled = false;
-			OpenEXECrackedToolStripMenuItem.Enabled = false;
-			SaveEXECrackedToolStripMenuItem.Enabled = true;
-			ToolStripSaveRealoaded1.Enabled = true;
-			ToolStripSaveSkidrow1.Enabled = false;
-			RELOADEDToolStripMenuItemSave12.Enabled = false;
-			RELOADEDToolStripMenuItemSave13.Enabled = false;
-			RELOADEDToolStripMenuItemSave14.Enabled = false;
-			GroupBoxCameraTye.Enabled = true;
-			GroupBoxBlur.Enabled = true;
-			GroupBoxReplay.Enabled = true;
-			NumericUpDownCameraAngel.Enabled = true;
-			RestorePES2012CameraToolStripMenuItem.Enabled = true;
-			BackupPES2012exeToolStripMenuItem.Enabled = true;
-			ListBoxBlurAUS.SelectedIndex = 0;
-			lblLoadGame.Text = "pes2013 EXE (SKIDROW Version) loaded ...";
 		}
 	}
 }

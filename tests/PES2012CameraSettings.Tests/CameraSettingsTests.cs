@@ -68,6 +68,36 @@ namespace PES2012CameraSettings.Tests
         }
 
         [Fact]
+        public void CancellingTheOpenDialog_LeavesTheFormAsItWas()
+        {
+            FormDriver.OnUiThread(() =>
+            {
+                FormDriver.FakeExe();
+                using (var form = FormDriver.ShowForm())
+                {
+                    string label = form.lblLoadGame.Text;
+                    Assert.Single(FormDriver.Answer(form.ToolStripMenuItemOpen110.PerformClick, cancel: true));
+                    Assert.Equal(label, form.lblLoadGame.Text);
+                    Assert.Equal("", form.TextBoxPfad.Text);
+                    Assert.False(form.CheckBoxEXE110org.Checked);
+                    Assert.True(form.OpenEXEOriginalToolStripMenuItem.Enabled);
+                    Assert.True(form.OpenEXECrackedToolStripMenuItem.Enabled);
+                    Assert.False(form.SaveEXEOriginalToolStripMenuItem.Enabled);
+                    Assert.False(form.SaveEXECrackedToolStripMenuItem.Enabled);
+                    Assert.False(form.BackupPES2012exeToolStripMenuItem.Enabled);
+                    Assert.False(form.RestorePES2012CameraToolStripMenuItem.Enabled);
+                    Assert.False(form.GroupBoxCameraTye.Enabled);
+                    Assert.False(form.GroupBoxBlur.Enabled);
+                    Assert.False(form.GroupBoxReplay.Enabled);
+
+                    FormDriver.Open(form.ToolStripMenuItemOpen110);
+                    Assert.Equal("pes2013 EXE loaded ...", form.lblLoadGame.Text);
+                    Assert.True(form.GroupBoxCameraTye.Enabled);
+                }
+            });
+        }
+
+        [Fact]
         public void ChoosingACamera_FillsTheEditorsAndThePicture()
         {
             FormDriver.OnUiThread(() =>
