@@ -240,6 +240,7 @@ namespace PES2012CameraSettings
             this.BackupPES2012exeToolStripMenuItem.Text = "Backup pes2013.exe";
             this.BackupPES2012exeToolStripMenuItem.Click += new EventHandler(this.BackupPES2012exeToolStripMenuItem_Click);
             this.RestorePES2012CameraToolStripMenuItem.Text = "Restore pes2013.exe";
+            this.RestorePES2012CameraToolStripMenuItem.Click += new EventHandler(this.RestorePES2012CameraToolStripMenuItem_Click);
             this.CloseToolStripMenuItem.Text = "Close";
             this.CloseToolStripMenuItem.Click += new EventHandler(this.CloseToolStripMenuItem_Click);
             this.LinksToolStripMenuItem.Text = "Links";

@@ -608,6 +608,17 @@ namespace PES2012CameraSettings
             MessageBox.Show("PES2013.exe Backup generated ( pes2013.exe.bak )\nYou find the Backup in the Game Folder\nRestore: rename pes2013.exe.bak to pes2013.exe", "Done...", MessageBoxButtons.OK);
         }
 
+        /// <summary>
+        /// Copies the backup that Backup made, the file named in TextBoxPfad with ".bak" added,
+        /// back over that file.
+        /// </summary>
+        private void RestorePES2012CameraToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string destinationFileName = this.TextBoxPfad.Text;
+            PES2012CameraSettings.My.MyProject.Computer.FileSystem.CopyFile(destinationFileName + ".bak", destinationFileName, true);
+            MessageBox.Show("PES2013.exe Backup restored ( pes2013.exe.bak )", "Done...", MessageBoxButtons.OK);
+        }
+
         private void TextBoxReplayShot_TextChanged(object sender, EventArgs e)
         {
             bool flag = Conversions.ToDouble(this.TextBoxReplayShot.Text) == 23.0;

@@ -215,6 +215,26 @@ namespace PES2012CameraSettings.Tests
         }
 
         [Fact]
+        public void Restore_PutsTheBackupBackOverTheExe()
+        {
+            FormDriver.OnUiThread(() =>
+            {
+                string exe = FormDriver.FakeExe(new Dictionary<long, byte> { { 15438907L, 3 } });
+                using (var form = FormDriver.ShowForm())
+                {
+                    FormDriver.Open(form.ToolStripMenuItemOpen140);
+                    FormDriver.Answer(form.BackupPES2012exeToolStripMenuItem.PerformClick);
+                    form.TextBoxBlurEffect.Text = "4";
+                    FormDriver.Answer(form.ToolStripMenuItemSave140.PerformClick);
+                    Assert.Equal(4, File.ReadAllBytes(exe)[15438907L]);
+                    Assert.Equal(new[] { "Done..." }, FormDriver.Answer(form.RestorePES2012CameraToolStripMenuItem.PerformClick));
+                    Assert.Equal(File.ReadAllBytes(exe + ".bak"), File.ReadAllBytes(exe));
+                    Assert.Equal(3, File.ReadAllBytes(exe)[15438907L]);
+                }
+            });
+        }
+
+        [Fact]
         public void AboutReadmeAndTheImportBoxes_OpenTheirDialogs()
         {
             FormDriver.OnUiThread(() =>
