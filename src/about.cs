@@ -1,42 +1,10 @@
-using Microsoft.VisualBasic.CompilerServices;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace PES2012CameraSettings
 {
-    [DesignerGenerated]
-    public partial class about : Form
+    public class about : OkDialog
     {
-        internal virtual Label LabelText { get; set; }
-
-        internal virtual Button OK_Button { get; set; }
-
         public about()
+            : base("About", System.Windows.Forms.Application.ProductName + "\nVersion " + System.Windows.Forms.Application.ProductVersion, 40, 8)
         {
-            this.InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.LabelText = new Label();
-            this.OK_Button = new Button();
-            this.SuspendLayout();
-            this.LabelText.Location = new Point(12, 12);
-            this.LabelText.Size = new Size(360, 40);
-            this.LabelText.Text = Application.ProductName + "\nVersion " + Application.ProductVersion;
-            this.OK_Button.DialogResult = DialogResult.OK;
-            this.OK_Button.Location = new Point(297, 60);
-            this.OK_Button.Text = "OK";
-            this.AcceptButton = this.OK_Button;
-            this.ClientSize = new Size(384, 95);
-            this.Controls.Add(this.LabelText);
-            this.Controls.Add(this.OK_Button);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "About";
-            this.ResumeLayout(false);
         }
     }
 }
