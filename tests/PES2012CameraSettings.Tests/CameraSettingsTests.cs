@@ -18,15 +18,7 @@ namespace PES2012CameraSettings.Tests
                     Assert.Equal("Camera Type: Wide", form.ComboBoxCamera.Text);
                     Assert.EndsWith("\\pic\\Wide.jpg", form.PictureBox1.ImageLocation);
                     Assert.Single(form.TabControl1.TabPages);
-                    Assert.False(form.GroupBoxCameraTye.Enabled);
-                    Assert.False(form.GroupBoxBlur.Enabled);
-                    Assert.False(form.GroupBoxReplay.Enabled);
-                    Assert.False(form.SaveEXEOriginalToolStripMenuItem.Enabled);
-                    Assert.False(form.SaveEXECrackedToolStripMenuItem.Enabled);
-                    Assert.False(form.BackupPES2012exeToolStripMenuItem.Enabled);
-                    Assert.False(form.RestorePES2012CameraToolStripMenuItem.Enabled);
-                    Assert.True(form.OpenEXEOriginalToolStripMenuItem.Enabled);
-                    Assert.True(form.OpenEXECrackedToolStripMenuItem.Enabled);
+                    AssertNoExeLoaded(form);
                 }
             });
         }
@@ -80,15 +72,7 @@ namespace PES2012CameraSettings.Tests
                     Assert.Equal(label, form.lblLoadGame.Text);
                     Assert.Equal("", form.TextBoxPfad.Text);
                     Assert.False(form.CheckBoxEXE110org.Checked);
-                    Assert.True(form.OpenEXEOriginalToolStripMenuItem.Enabled);
-                    Assert.True(form.OpenEXECrackedToolStripMenuItem.Enabled);
-                    Assert.False(form.SaveEXEOriginalToolStripMenuItem.Enabled);
-                    Assert.False(form.SaveEXECrackedToolStripMenuItem.Enabled);
-                    Assert.False(form.BackupPES2012exeToolStripMenuItem.Enabled);
-                    Assert.False(form.RestorePES2012CameraToolStripMenuItem.Enabled);
-                    Assert.False(form.GroupBoxCameraTye.Enabled);
-                    Assert.False(form.GroupBoxBlur.Enabled);
-                    Assert.False(form.GroupBoxReplay.Enabled);
+                    AssertNoExeLoaded(form);
 
                     FormDriver.Open(form.ToolStripMenuItemOpen110);
                     Assert.Equal("pes2013 EXE loaded ...", form.lblLoadGame.Text);
@@ -260,6 +244,20 @@ namespace PES2012CameraSettings.Tests
                 Application.DoEvents();
                 Assert.True(form.IsDisposed);
             });
+        }
+
+        // The state that CameraSettings_Load leaves until an EXE has been opened.
+        private static void AssertNoExeLoaded(CameraSettings form)
+        {
+            Assert.False(form.GroupBoxCameraTye.Enabled);
+            Assert.False(form.GroupBoxBlur.Enabled);
+            Assert.False(form.GroupBoxReplay.Enabled);
+            Assert.False(form.SaveEXEOriginalToolStripMenuItem.Enabled);
+            Assert.False(form.SaveEXECrackedToolStripMenuItem.Enabled);
+            Assert.False(form.BackupPES2012exeToolStripMenuItem.Enabled);
+            Assert.False(form.RestorePES2012CameraToolStripMenuItem.Enabled);
+            Assert.True(form.OpenEXEOriginalToolStripMenuItem.Enabled);
+            Assert.True(form.OpenEXECrackedToolStripMenuItem.Enabled);
         }
     }
 }
