@@ -621,7 +621,7 @@ namespace PES2012CameraSettings
 
         private void TextBoxReplayShot_TextChanged(object sender, EventArgs e)
         {
-            bool flag = Conversions.ToDouble(this.TextBoxReplayShot.Text) == 23.0;
+            bool flag = Versioned.IsNumeric(this.TextBoxReplayShot.Text) && Conversions.ToDouble(this.TextBoxReplayShot.Text) == 23.0;
             if (flag)
             {
                 this.CheckBoxReplayShot.Checked = true;

@@ -160,6 +160,9 @@ namespace PES2012CameraSettings.Tests
                     form.TextBoxReplayShot.Text = "23";
                     Assert.True(form.CheckBoxReplayShot.Checked);
                     Assert.Equal("show Replay", form.LabelReplayShot.Text);
+                    form.TextBoxReplayShot.Text = "";
+                    Assert.False(form.CheckBoxReplayShot.Checked);
+                    Assert.Equal("no Replay", form.LabelReplayShot.Text);
                 }
             });
         }
