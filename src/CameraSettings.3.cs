@@ -217,8 +217,8 @@ namespace PES2012CameraSettings
                 TextBoxHiddenBroadcastingCloseModulator.Text = ReadOffsetByteText(reader, 17708199L);
                 TextBoxHiddenFrontModulator.Text = ReadOffsetByteText(reader, 17708731L);
                 TextBoxHiddenVerticalFarModulator.Text = ReadOffsetByteText(reader, 17708807L);
-                // Replay lengths lie in a separate region far below the camera table. Shot, Goal
-                // and Foul are 28 bytes apart: 4777335, 4777363 and 4777391.
+                // Replay lengths lie in a separate region far below the camera table. Goal, Foul
+                // and Shot are 28 bytes apart: 4777335, 4777363 and 4777391.
                 TextBoxReplayShot.Text = ReadOffsetByteText(reader, 4777391L);
                 TextBoxReplayGoal.Text = ReadOffsetByteText(reader, 4777335L);
                 TextBoxReplayFoul.Text = ReadOffsetByteText(reader, 4777363L);

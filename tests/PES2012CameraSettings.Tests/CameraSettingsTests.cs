@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using PES2012CameraSettings.My;
 using Xunit;
@@ -68,11 +69,17 @@ namespace PES2012CameraSettings.Tests
                 using (var form = FormDriver.ShowForm())
                 {
                     string label = form.lblLoadGame.Text;
-                    Assert.Single(FormDriver.Answer(form.ToolStripMenuItemOpen110.PerformClick, cancel: true));
-                    Assert.Equal(label, form.lblLoadGame.Text);
-                    Assert.Equal("", form.TextBoxPfad.Text);
-                    Assert.False(form.CheckBoxEXE110org.Checked);
-                    AssertNoExeLoaded(form);
+                    foreach (ToolStripMenuItem open in new[] { form.ToolStripOpen100Original, form.ToolStripOpenReloaded1, form.ToolStripOpenSkidrow1,
+                        form.ToolStripMenuItemOpen110, form.RELOADEDToolStripMenuItemRELOADED11, form.ToolStripMenuItemOpen120,
+                        form.RELOADEDToolStripMenuItemRELOADED12, form.ToolStripMenuItemOpen130, form.RELOADEDToolStripMenuItemRELOADED13,
+                        form.ToolStripMenuItemOpen140, form.RELOADEDToolStripMenuItemRELOADED14 })
+                    {
+                        Assert.Single(FormDriver.Answer(open.PerformClick, cancel: true));
+                        Assert.Equal(label, form.lblLoadGame.Text);
+                        Assert.Equal("", form.TextBoxPfad.Text);
+                        Assert.DoesNotContain(form.TabPage2.Controls.OfType<CheckBox>(), box => box.Checked);
+                        AssertNoExeLoaded(form);
+                    }
 
                     FormDriver.Open(form.ToolStripMenuItemOpen110);
                     Assert.Equal("pes2013 EXE loaded ...", form.lblLoadGame.Text);
