@@ -69,10 +69,7 @@ namespace PES2012CameraSettings.Tests
                 using (var form = FormDriver.ShowForm())
                 {
                     string label = form.lblLoadGame.Text;
-                    foreach (ToolStripMenuItem open in new[] { form.ToolStripOpen100Original, form.ToolStripOpenReloaded1, form.ToolStripOpenSkidrow1,
-                        form.ToolStripMenuItemOpen110, form.RELOADEDToolStripMenuItemRELOADED11, form.ToolStripMenuItemOpen120,
-                        form.RELOADEDToolStripMenuItemRELOADED12, form.ToolStripMenuItemOpen130, form.RELOADEDToolStripMenuItemRELOADED13,
-                        form.ToolStripMenuItemOpen140, form.RELOADEDToolStripMenuItemRELOADED14 })
+                    foreach (ToolStripMenuItem open in SaveTests.Versions.Select(version => version.Item1(form)))
                     {
                         Assert.Single(FormDriver.Answer(open.PerformClick, cancel: true));
                         Assert.Equal(label, form.lblLoadGame.Text);

@@ -44,10 +44,9 @@ namespace PES2012CameraSettings.Tests
             });
         }
 
-        [Fact]
-        public void EachSaveItem_WritesWhereTheOpenItemOfItsVersionReads()
-        {
-            var versions = new List<Tuple<Func<CameraSettings, ToolStripMenuItem>, Func<CameraSettings, ToolStripMenuItem>, long>>
+        // Each version's Open item, its Save item and its Hidden Close height offset.
+        internal static readonly List<Tuple<Func<CameraSettings, ToolStripMenuItem>, Func<CameraSettings, ToolStripMenuItem>, long>> Versions =
+            new List<Tuple<Func<CameraSettings, ToolStripMenuItem>, Func<CameraSettings, ToolStripMenuItem>, long>>
             {
                 Version(f => f.ToolStripOpen100Original, f => f.ToolStripSave100Org, 17582234L),
                 Version(f => f.ToolStripOpenReloaded1, f => f.ToolStripSaveRealoaded1, 17582234L),
@@ -61,16 +60,20 @@ namespace PES2012CameraSettings.Tests
                 Version(f => f.ToolStripMenuItemOpen140, f => f.ToolStripMenuItemSave140, 17747122L),
                 Version(f => f.RELOADEDToolStripMenuItemRELOADED14, f => f.RELOADEDToolStripMenuItemSave14, 17744050L),
             };
+
+        [Fact]
+        public void EachSaveItem_WritesWhereTheOpenItemOfItsVersionReads()
+        {
             FormDriver.OnUiThread(() =>
             {
-                for (int version = 0; version < versions.Count; version++)
+                for (int version = 0; version < Versions.Count; version++)
                 {
                     string exe = FormDriver.FakeExe();
                     var written = new List<string>();
                     using (var form = FormDriver.ShowForm())
                     {
-                        FormDriver.Open(versions[version].Item1(form));
-                        ToolStripMenuItem save = versions[version].Item2(form);
+                        FormDriver.Open(Versions[version].Item1(form));
+                        ToolStripMenuItem save = Versions[version].Item2(form);
                         Assert.True(save.Enabled && save.OwnerItem.Enabled, save.Text + " is not enabled");
                         foreach (TextBox box in ValueBoxes(form))
                         {
@@ -79,10 +82,10 @@ namespace PES2012CameraSettings.Tests
                         }
                         Assert.Equal(new[] { "Done..." }, FormDriver.Answer(save.PerformClick));
                     }
-                    Assert.Equal(Convert.ToByte(written[0]), File.ReadAllBytes(exe)[versions[version].Item3]);
+                    Assert.Equal(Convert.ToByte(written[0]), File.ReadAllBytes(exe)[Versions[version].Item3]);
                     using (var form = FormDriver.ShowForm())
                     {
-                        FormDriver.Open(versions[version].Item1(form));
+                        FormDriver.Open(Versions[version].Item1(form));
                         Assert.Equal(written, ValueBoxes(form).Select(b => b.Text).ToList());
                     }
                 }
