@@ -205,13 +205,13 @@ namespace PES2012CameraSettings
             this.ToolStripMenuItemOpen140.Text = "v1.40";
             this.OpenEXECrackedToolStripMenuItem.Text = "Open EXE (Cracked)";
             this.ToolStripOpenReloaded1.Text = "v1.00 RELOADED";
-            this.ToolStripOpenReloaded1.Click += new EventHandler(this.ToolStripOpenReloaded1_Click_1);
+            this.ToolStripOpenReloaded1.Click += new EventHandler(this.ToolStripOpenReloaded1_Click);
             this.ToolStripOpenSkidrow1.Text = "v1.00 SKIDROW";
             this.ToolStripOpenSkidrow1.Click += new EventHandler(this.ToolStripOpenSkidrow1_Click);
             this.RELOADEDToolStripMenuItemRELOADED11.Text = "v1.10 RELOADED";
-            this.RELOADEDToolStripMenuItemRELOADED11.Click += new EventHandler(this.RELOADEDToolStripMenuItem_Click);
+            this.RELOADEDToolStripMenuItemRELOADED11.Click += new EventHandler(this.RELOADEDToolStripMenuItemRELOADED11_Click);
             this.RELOADEDToolStripMenuItemRELOADED12.Text = "v1.20 RELOADED";
-            this.RELOADEDToolStripMenuItemRELOADED12.Click += new EventHandler(this.RELOADEDToolStripMenuItem_Click_1);
+            this.RELOADEDToolStripMenuItemRELOADED12.Click += new EventHandler(this.RELOADEDToolStripMenuItemRELOADED12_Click);
             this.RELOADEDToolStripMenuItemRELOADED13.Text = "v1.30 RELOADED";
             this.RELOADEDToolStripMenuItemRELOADED13.Click += new EventHandler(this.RELOADEDToolStripMenuItemRELOADED13_Click);
             this.RELOADEDToolStripMenuItemRELOADED14.Text = "v1.40 RELOADED";

@@ -9,7 +9,7 @@ namespace PES2012CameraSettings
     
     public partial class CameraSettings : Form
     {
-        private void RELOADEDToolStripMenuItem_Click(object sender, EventArgs e)
+        private void RELOADEDToolStripMenuItemRELOADED11_Click(object sender, EventArgs e)
         {
             OpenFileDialog dialog = new OpenFileDialog
             {

@@ -116,7 +116,7 @@ namespace PES2012CameraSettings
             this.SaveEXE(17694874L);
         }
 
-        private void ToolStripMenuItem3_Click(object sender, EventArgs e)
+        private void ToolStripMenuItemSave140_Click(object sender, EventArgs e)
         {
             this.SaveEXE(17747122L);
         }
@@ -126,7 +126,7 @@ namespace PES2012CameraSettings
             this.SaveEXE(17744050L);
         }
 
-        private void RELOADEDToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void RELOADEDToolStripMenuItemRELOADED12_Click(object sender, EventArgs e)
         {
             var openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "Bin-File (pes2013.exe)|*.exe";

@@ -6,7 +6,7 @@ namespace PES2012CameraSettings
 	public partial class CameraSettings : System.Windows.Forms.Form
 	{
 		#region Camera EXE Original PES2013
-		private void ToolStripMenuItem2_Click(System.Object sender, System.EventArgs e)
+		private void ToolStripMenuItemOpen140_Click(System.Object sender, System.EventArgs e)
 		{
 			// Opens the chosen executable and reads every camera, replay and blur byte from fixed
 			// offsets into the text boxes, then enables the 2013 editing, save, backup and restore

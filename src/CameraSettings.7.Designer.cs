@@ -23,7 +23,7 @@ namespace PES2012CameraSettings
 
         internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSave13 { get; set; }
 
-        private void ToolStripMenuItem4_Click(object sender, EventArgs e)
+        private void RELOADEDToolStripMenuItemRELOADED14_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "Bin-File (pes2013.exe)|*.exe";

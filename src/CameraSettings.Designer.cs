@@ -195,7 +195,7 @@ namespace PES2012CameraSettings
 		}
 
 
-		private void ToolStripOpenReloaded1_Click_1(object sender, EventArgs e)
+		private void ToolStripOpenReloaded1_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Filter = "Bin-File (pes2013.exe)|*.exe";

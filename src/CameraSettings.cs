@@ -44,7 +44,7 @@ namespace PES2012CameraSettings
                 // Removing the handler works even though a new delegate is built on each call,
                 // because delegates that point to the same method on the same object count as
                 // equal.
-                EventHandler value2 = new EventHandler(this.ToolStripMenuItem2_Click);
+                EventHandler value2 = new EventHandler(this.ToolStripMenuItemOpen140_Click);
                 bool flag = this._ToolStripMenuItemOpen140 != null;
                 if (flag)
                 {
@@ -69,7 +69,7 @@ namespace PES2012CameraSettings
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.ToolStripMenuItem3_Click);
+                EventHandler value2 = new EventHandler(this.ToolStripMenuItemSave140_Click);
                 bool flag = this._ToolStripMenuItemSave140 != null;
                 if (flag)
                 {
@@ -94,7 +94,7 @@ namespace PES2012CameraSettings
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.ToolStripMenuItem4_Click);
+                EventHandler value2 = new EventHandler(this.RELOADEDToolStripMenuItemRELOADED14_Click);
                 bool flag = this._RELOADEDToolStripMenuItemRELOADED14 != null;
                 if (flag)
                 {
