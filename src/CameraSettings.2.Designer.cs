@@ -13,7 +13,7 @@ namespace PES2012CameraSettings {
                 binReader.BaseStream.Position = 17579390;
                 this.TextBoxNormalWideHeight.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17579398;
-                this.TextBoxNormalwideNear.Text = binReader.ReadByte().ToString();
+                this.TextBoxNormalWideNear.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17579403;
                 this.TextBoxNormalWideFar.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17579542;
@@ -99,7 +99,7 @@ namespace PES2012CameraSettings {
                 binReader.BaseStream.Position = 17579414;
                 this.TextBoxAngleWide.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17579338;
-                this.TextBoxAnglelLong.Text = binReader.ReadByte().ToString();
+                this.TextBoxAngleLong.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17579262;
                 this.TextBoxAngleMidRange.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17579794;
@@ -172,14 +172,14 @@ namespace PES2012CameraSettings {
                 this.OpenEXECrackedToolStripMenuItem.Enabled = false;
                 this.SaveEXECrackedToolStripMenuItem.Enabled = true;
                 this.ToolStripSaveSkidrow1.Enabled = true;
-                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.ToolStripSaveReloaded1.Enabled = false;
                 this.RELOADEDToolStripMenuItemSave12.Enabled = false;
                 this.RELOADEDToolStripMenuItemSave13.Enabled = false;
                 this.RELOADEDToolStripMenuItemSave14.Enabled = false;
-                this.GroupBoxCameraTye.Enabled = true;
+                this.GroupBoxCameraType.Enabled = true;
                 this.GroupBoxBlur.Enabled = true;
                 this.GroupBoxReplay.Enabled = true;
-                this.NumericUpDownCameraAngel.Enabled = true;
+                this.NumericUpDownCameraAngle.Enabled = true;
                 this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
                 this.BackupPES2012exeToolStripMenuItem.Enabled = true;
                 this.ListBoxBlurAUS.SelectedIndex = 0;
@@ -200,7 +200,7 @@ namespace PES2012CameraSettings {
                 binReader.BaseStream.Position = 17713862;
                 this.TextBoxNormalWideHeight.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17713870;
-                this.TextBoxNormalwideNear.Text = binReader.ReadByte().ToString();
+                this.TextBoxNormalWideNear.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17713875;
                 this.TextBoxNormalWideFar.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17714014;
@@ -286,7 +286,7 @@ namespace PES2012CameraSettings {
                 binReader.BaseStream.Position = 17713886;
                 this.TextBoxAngleWide.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17713810;
-                this.TextBoxAnglelLong.Text = binReader.ReadByte().ToString();
+                this.TextBoxAngleLong.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17713734;
                 this.TextBoxAngleMidRange.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17714266;
@@ -362,10 +362,10 @@ namespace PES2012CameraSettings {
                 this.ToolStripMenuItemSave130.Enabled = false;
                 this.ToolStripMenuItemSave140.Enabled = false;
 
-                this.GroupBoxCameraTye.Enabled = true;
+                this.GroupBoxCameraType.Enabled = true;
                 this.GroupBoxBlur.Enabled = true;
                 this.GroupBoxReplay.Enabled = true;
-                this.NumericUpDownCameraAngel.Enabled = true;
+                this.NumericUpDownCameraAngle.Enabled = true;
                 this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
                 this.BackupPES2012exeToolStripMenuItem.Enabled = true;
                 this.ListBoxBlurAUS.SelectedIndex = 0;

@@ -40,7 +40,7 @@ namespace PES2012CameraSettings
             this.ToolStripMenuItemSave130 = new ToolStripMenuItem();
             this.ToolStripMenuItemSave140 = new ToolStripMenuItem();
             this.SaveEXECrackedToolStripMenuItem = new ToolStripMenuItem();
-            this.ToolStripSaveRealoaded1 = new ToolStripMenuItem();
+            this.ToolStripSaveReloaded1 = new ToolStripMenuItem();
             this.ToolStripSaveSkidrow1 = new ToolStripMenuItem();
             this.RELOADEDToolStripMenuItemSAVE11 = new ToolStripMenuItem();
             this.RELOADEDToolStripMenuItemSave12 = new ToolStripMenuItem();
@@ -61,7 +61,7 @@ namespace PES2012CameraSettings
             this.TabControl1 = new TabControl();
             this.TabPage1 = new TabPage();
             this.TabPage2 = new TabPage();
-            this.GroupBoxCameraTye = new GroupBox();
+            this.GroupBoxCameraType = new GroupBox();
             this.ComboBoxCamera = new ComboBox();
             this.LabelHeight = new Label();
             this.NumericUpDownHeight = new NumericUpDown();
@@ -69,8 +69,8 @@ namespace PES2012CameraSettings
             this.NumericUpDownNearSide = new NumericUpDown();
             this.LabelFarSide = new Label();
             this.NumericUpDownFarSide = new NumericUpDown();
-            this.LabelCameraAngel = new Label();
-            this.NumericUpDownCameraAngel = new NumericUpDown();
+            this.LabelCameraAngle = new Label();
+            this.NumericUpDownCameraAngle = new NumericUpDown();
             this.LabelCameraModulator = new Label();
             this.NumericUpDownCameraModulator = new NumericUpDown();
             this.ButtonAccept = new Button();
@@ -105,10 +105,10 @@ namespace PES2012CameraSettings
             this.TextBoxLongHeight = new TextBox();
             this.TextBoxLongNear = new TextBox();
             this.TextBoxLongFar = new TextBox();
-            this.TextBoxAnglelLong = new TextBox();
+            this.TextBoxAngleLong = new TextBox();
             this.TextBoxModulatorLong = new TextBox();
             this.TextBoxNormalWideHeight = new TextBox();
-            this.TextBoxNormalwideNear = new TextBox();
+            this.TextBoxNormalWideNear = new TextBox();
             this.TextBoxNormalWideFar = new TextBox();
             this.TextBoxAngleWide = new TextBox();
             this.TextBoxModulatorWide = new TextBox();
@@ -177,7 +177,7 @@ namespace PES2012CameraSettings
             this.TabControl1.SuspendLayout();
             this.TabPage1.SuspendLayout();
             this.TabPage2.SuspendLayout();
-            this.GroupBoxCameraTye.SuspendLayout();
+            this.GroupBoxCameraType.SuspendLayout();
             this.GroupBoxBlur.SuspendLayout();
             this.GroupBoxReplay.SuspendLayout();
             this.SuspendLayout();
@@ -189,7 +189,7 @@ namespace PES2012CameraSettings
             this.OpenEXEOriginalToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripOpen100Original, this.ToolStripMenuItemOpen110, this.ToolStripMenuItemOpen120, this.ToolStripMenuItemOpen130, this.ToolStripMenuItemOpen140 });
             this.OpenEXECrackedToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripOpenReloaded1, this.ToolStripOpenSkidrow1, this.RELOADEDToolStripMenuItemRELOADED11, this.RELOADEDToolStripMenuItemRELOADED12, this.RELOADEDToolStripMenuItemRELOADED13, this.RELOADEDToolStripMenuItemRELOADED14 });
             this.SaveEXEOriginalToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripSave100Org, this.ToolStripMenuItemSave110, this.ToolStripMenuItemSave120, this.ToolStripMenuItemSave130, this.ToolStripMenuItemSave140 });
-            this.SaveEXECrackedToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripSaveRealoaded1, this.ToolStripSaveSkidrow1, this.RELOADEDToolStripMenuItemSAVE11, this.RELOADEDToolStripMenuItemSave12, this.RELOADEDToolStripMenuItemSave13, this.RELOADEDToolStripMenuItemSave14 });
+            this.SaveEXECrackedToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.ToolStripSaveReloaded1, this.ToolStripSaveSkidrow1, this.RELOADEDToolStripMenuItemSAVE11, this.RELOADEDToolStripMenuItemSave12, this.RELOADEDToolStripMenuItemSave13, this.RELOADEDToolStripMenuItemSave14 });
             this.LinksToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.PesonlinedeToolStripMenuItem, this.PescornernetToolStripMenuItem, this.ModdingwaycomToolStripMenuItem });
             this.HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.AboutToolStripMenuItem, this.ReadmeToolStripMenuItem });
             this.FileToolStripMenuItem.Text = "File";
@@ -226,8 +226,8 @@ namespace PES2012CameraSettings
             this.ToolStripMenuItemSave130.Click += new EventHandler(this.ToolStripMenuItemSave130_Click);
             this.ToolStripMenuItemSave140.Text = "v1.40";
             this.SaveEXECrackedToolStripMenuItem.Text = "Save EXE (Cracked)";
-            this.ToolStripSaveRealoaded1.Text = "v1.00 RELOADED";
-            this.ToolStripSaveRealoaded1.Click += new EventHandler(this.ToolStripSaveRealoaded1_Click);
+            this.ToolStripSaveReloaded1.Text = "v1.00 RELOADED";
+            this.ToolStripSaveReloaded1.Click += new EventHandler(this.ToolStripSaveReloaded1_Click);
             this.ToolStripSaveSkidrow1.Text = "v1.00 SKIDROW";
             this.ToolStripSaveSkidrow1.Click += new EventHandler(this.ToolStripSaveSkidrow1_Click);
             this.RELOADEDToolStripMenuItemSAVE11.Text = "v1.10 RELOADED";
@@ -278,32 +278,32 @@ namespace PES2012CameraSettings
             //
             // TabPage1
             //
-            this.TabPage1.Controls.Add(this.GroupBoxCameraTye);
+            this.TabPage1.Controls.Add(this.GroupBoxCameraType);
             this.TabPage1.Controls.Add(this.GroupBoxBlur);
             this.TabPage1.Controls.Add(this.GroupBoxReplay);
             this.TabPage1.Text = "Camera";
             this.TabPage1.UseVisualStyleBackColor = true;
             //
-            // GroupBoxCameraTye
+            // GroupBoxCameraType
             //
-            this.GroupBoxCameraTye.Controls.Add(this.ComboBoxCamera);
-            this.GroupBoxCameraTye.Controls.Add(this.LabelHeight);
-            this.GroupBoxCameraTye.Controls.Add(this.NumericUpDownHeight);
-            this.GroupBoxCameraTye.Controls.Add(this.LabelNearSide);
-            this.GroupBoxCameraTye.Controls.Add(this.NumericUpDownNearSide);
-            this.GroupBoxCameraTye.Controls.Add(this.LabelFarSide);
-            this.GroupBoxCameraTye.Controls.Add(this.NumericUpDownFarSide);
-            this.GroupBoxCameraTye.Controls.Add(this.LabelCameraAngel);
-            this.GroupBoxCameraTye.Controls.Add(this.NumericUpDownCameraAngel);
-            this.GroupBoxCameraTye.Controls.Add(this.LabelCameraModulator);
-            this.GroupBoxCameraTye.Controls.Add(this.NumericUpDownCameraModulator);
-            this.GroupBoxCameraTye.Controls.Add(this.ButtonAccept);
-            this.GroupBoxCameraTye.Controls.Add(this.PictureBox1);
-            this.GroupBoxCameraTye.Controls.Add(this.CheckBoximportPES10);
-            this.GroupBoxCameraTye.Controls.Add(this.CheckBoximportPES11);
-            this.GroupBoxCameraTye.Location = new Point(6, 6);
-            this.GroupBoxCameraTye.Size = new Size(364, 302);
-            this.GroupBoxCameraTye.Text = "Camera";
+            this.GroupBoxCameraType.Controls.Add(this.ComboBoxCamera);
+            this.GroupBoxCameraType.Controls.Add(this.LabelHeight);
+            this.GroupBoxCameraType.Controls.Add(this.NumericUpDownHeight);
+            this.GroupBoxCameraType.Controls.Add(this.LabelNearSide);
+            this.GroupBoxCameraType.Controls.Add(this.NumericUpDownNearSide);
+            this.GroupBoxCameraType.Controls.Add(this.LabelFarSide);
+            this.GroupBoxCameraType.Controls.Add(this.NumericUpDownFarSide);
+            this.GroupBoxCameraType.Controls.Add(this.LabelCameraAngle);
+            this.GroupBoxCameraType.Controls.Add(this.NumericUpDownCameraAngle);
+            this.GroupBoxCameraType.Controls.Add(this.LabelCameraModulator);
+            this.GroupBoxCameraType.Controls.Add(this.NumericUpDownCameraModulator);
+            this.GroupBoxCameraType.Controls.Add(this.ButtonAccept);
+            this.GroupBoxCameraType.Controls.Add(this.PictureBox1);
+            this.GroupBoxCameraType.Controls.Add(this.CheckBoximportPES10);
+            this.GroupBoxCameraType.Controls.Add(this.CheckBoximportPES11);
+            this.GroupBoxCameraType.Location = new Point(6, 6);
+            this.GroupBoxCameraType.Size = new Size(364, 302);
+            this.GroupBoxCameraType.Text = "Camera";
             //
             // ComboBoxCamera
             //
@@ -333,12 +333,12 @@ namespace PES2012CameraSettings
             this.NumericUpDownFarSide.Location = new Point(110, 110);
             this.NumericUpDownFarSide.Maximum = new decimal(255);
             this.NumericUpDownFarSide.Size = new Size(70, 20);
-            this.LabelCameraAngel.Location = new Point(10, 140);
-            this.LabelCameraAngel.Size = new Size(100, 20);
-            this.LabelCameraAngel.Text = "Camera Angle";
-            this.NumericUpDownCameraAngel.Location = new Point(110, 138);
-            this.NumericUpDownCameraAngel.Maximum = new decimal(255);
-            this.NumericUpDownCameraAngel.Size = new Size(70, 20);
+            this.LabelCameraAngle.Location = new Point(10, 140);
+            this.LabelCameraAngle.Size = new Size(100, 20);
+            this.LabelCameraAngle.Text = "Camera Angle";
+            this.NumericUpDownCameraAngle.Location = new Point(110, 138);
+            this.NumericUpDownCameraAngle.Maximum = new decimal(255);
+            this.NumericUpDownCameraAngle.Size = new Size(70, 20);
             this.LabelCameraModulator.Location = new Point(10, 168);
             this.LabelCameraModulator.Size = new Size(100, 20);
             this.LabelCameraModulator.Text = "Modulator";
@@ -448,10 +448,10 @@ namespace PES2012CameraSettings
             this.TabPage2.Controls.Add(this.TextBoxLongHeight);
             this.TabPage2.Controls.Add(this.TextBoxLongNear);
             this.TabPage2.Controls.Add(this.TextBoxLongFar);
-            this.TabPage2.Controls.Add(this.TextBoxAnglelLong);
+            this.TabPage2.Controls.Add(this.TextBoxAngleLong);
             this.TabPage2.Controls.Add(this.TextBoxModulatorLong);
             this.TabPage2.Controls.Add(this.TextBoxNormalWideHeight);
-            this.TabPage2.Controls.Add(this.TextBoxNormalwideNear);
+            this.TabPage2.Controls.Add(this.TextBoxNormalWideNear);
             this.TabPage2.Controls.Add(this.TextBoxNormalWideFar);
             this.TabPage2.Controls.Add(this.TextBoxAngleWide);
             this.TabPage2.Controls.Add(this.TextBoxModulatorWide);
@@ -519,7 +519,7 @@ namespace PES2012CameraSettings
             this.TabPage2.Text = "Offsets";
             this.TabPage2.UseVisualStyleBackColor = true;
             this.TextBoxNormalWideHeight.TextChanged += new EventHandler(this.TextBoxNormalCloseHeight_TextChanged);
-            this.TextBoxNormalwideNear.TextChanged += new EventHandler(this.TextBoxNormalCloseNear_TextChanged);
+            this.TextBoxNormalWideNear.TextChanged += new EventHandler(this.TextBoxNormalCloseNear_TextChanged);
             this.TextBoxNormalWideFar.TextChanged += new EventHandler(this.TextBoxNormalCloseFar_TextChanged);
             //
             // CameraSettings
@@ -537,7 +537,7 @@ namespace PES2012CameraSettings
             this.TabControl1.ResumeLayout(false);
             this.TabPage1.ResumeLayout(false);
             this.TabPage2.ResumeLayout(false);
-            this.GroupBoxCameraTye.ResumeLayout(false);
+            this.GroupBoxCameraType.ResumeLayout(false);
             this.GroupBoxBlur.ResumeLayout(false);
             this.GroupBoxReplay.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -48,8 +48,8 @@ namespace PES2012CameraSettings
             BinaryWriter writer = new BinaryWriter(File.Open(this.TextBoxPfad.Text, FileMode.Open, FileAccess.Write));
             WriteCameraBlock(writer, hiddenCloseHeight, this.TextBoxHiddenCloseHigh, this.TextBoxHiddenCloseNear, this.TextBoxHiddenCloseFar, this.TextBoxHiddenCloseAngle, this.TextBoxHiddenCloseModulator);
             WriteCameraBlock(writer, hiddenCloseHeight + 76L, this.TextBoxMidRangeHeight, this.TextBoxMidRangeNear, this.TextBoxMidRangeFar, this.TextBoxAngleMidRange, this.TextBoxModulatorMidRange);
-            WriteCameraBlock(writer, hiddenCloseHeight + 152L, this.TextBoxLongHeight, this.TextBoxLongNear, this.TextBoxLongFar, this.TextBoxAnglelLong, this.TextBoxModulatorLong);
-            WriteCameraBlock(writer, hiddenCloseHeight + 228L, this.TextBoxNormalWideHeight, this.TextBoxNormalwideNear, this.TextBoxNormalWideFar, this.TextBoxAngleWide, this.TextBoxModulatorWide);
+            WriteCameraBlock(writer, hiddenCloseHeight + 152L, this.TextBoxLongHeight, this.TextBoxLongNear, this.TextBoxLongFar, this.TextBoxAngleLong, this.TextBoxModulatorLong);
+            WriteCameraBlock(writer, hiddenCloseHeight + 228L, this.TextBoxNormalWideHeight, this.TextBoxNormalWideNear, this.TextBoxNormalWideFar, this.TextBoxAngleWide, this.TextBoxModulatorWide);
             WriteCameraBlock(writer, hiddenCloseHeight + 304L, this.TextBoxPitchHeight, this.TextBoxPitchNear, this.TextBoxPitchFar, this.TextBoxAnglePitch, this.TextBoxModulatorPitch);
             WriteCameraBlock(writer, hiddenCloseHeight + 380L, this.TextBoxNormalBlimpHeight, this.TextBoxNormalBlimpNear, this.TextBoxNormalBlimpFar, this.TextBoxAngleBlimp, this.TextBoxModulatorBlimp);
             WriteCameraBlock(writer, hiddenCloseHeight + 456L, this.TextBoxHiddenBroadcastingWideHigh, this.TextBoxHiddenBroadcastingWideNear, this.TextBoxHiddenBroadcastingWideFar, this.TextBoxHiddenBroadcastingWideAngle, this.TextBoxHiddenBroadcastingWideModulator);
@@ -76,7 +76,7 @@ namespace PES2012CameraSettings
             this.SaveEXE(17582234L);
         }
 
-        private void ToolStripSaveRealoaded1_Click(object sender, EventArgs e)
+        private void ToolStripSaveReloaded1_Click(object sender, EventArgs e)
         {
             this.SaveEXE(17582234L);
         }
@@ -145,7 +145,7 @@ namespace PES2012CameraSettings
                 // 17707718, 17707726 and 17707731 for Normal Wide. Adjacent camera blocks are 76
                 // bytes apart, as with Mid Range at 17707566 and Long at 17707642.
                 TextBoxNormalWideHeight.Text = ReadOffsetByteText(reader, 17707718L);
-                TextBoxNormalwideNear.Text = ReadOffsetByteText(reader, 17707726L);
+                TextBoxNormalWideNear.Text = ReadOffsetByteText(reader, 17707726L);
                 TextBoxNormalWideFar.Text = ReadOffsetByteText(reader, 17707731L);
                 TextBoxNormalBlimpHeight.Text = ReadOffsetByteText(reader, 17707870L);
                 TextBoxNormalBlimpNear.Text = ReadOffsetByteText(reader, 17707878L);
@@ -191,7 +191,7 @@ namespace PES2012CameraSettings
                 // 17707819.
                 TextBoxAnglePitch.Text = ReadOffsetByteText(reader, 17707818L);
                 TextBoxAngleWide.Text = ReadOffsetByteText(reader, 17707742L);
-                TextBoxAnglelLong.Text = ReadOffsetByteText(reader, 17707666L);
+                TextBoxAngleLong.Text = ReadOffsetByteText(reader, 17707666L);
                 TextBoxAngleMidRange.Text = ReadOffsetByteText(reader, 17707590L);
                 TextBoxAngleLiveBroad.Text = ReadOffsetByteText(reader, 17708122L);
                 TextBoxAngleBlimp.Text = ReadOffsetByteText(reader, 17707894L);
@@ -233,23 +233,23 @@ namespace PES2012CameraSettings
                 reader.Close();
                 this.CheckBoxEXE120cracked.Checked = true;
                 // The other open and save routes are disabled so that only the save matching this
-                // executable's offsets stays available. ToolStripSaveRealoaded1 is disabled twice,
+                // executable's offsets stays available. ToolStripSaveReloaded1 is disabled twice,
                 // once here and again at 121.
                 this.ToolStripOpenSkidrow1.Enabled = false;
                 this.ToolStripOpenReloaded1.Enabled = false;
-                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.ToolStripSaveReloaded1.Enabled = false;
                 this.ToolStripSaveSkidrow1.Enabled = false;
                 this.OpenEXEOriginalToolStripMenuItem.Enabled = false;
                 this.OpenEXECrackedToolStripMenuItem.Enabled = false;
                 this.SaveEXECrackedToolStripMenuItem.Enabled = true;
-                this.ToolStripSaveRealoaded1.Enabled = false;
+                this.ToolStripSaveReloaded1.Enabled = false;
                 this.RELOADEDToolStripMenuItemSAVE11.Enabled = false;
                 this.RELOADEDToolStripMenuItemSave13.Enabled = false;
                 this.RELOADEDToolStripMenuItemSave14.Enabled = false;
-                this.GroupBoxCameraTye.Enabled = true;
+                this.GroupBoxCameraType.Enabled = true;
                 this.GroupBoxBlur.Enabled = true;
                 this.GroupBoxReplay.Enabled = true;
-                this.NumericUpDownCameraAngel.Enabled = true;
+                this.NumericUpDownCameraAngle.Enabled = true;
                 this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
                 this.BackupPES2012exeToolStripMenuItem.Enabled = true;
                 // Selecting the first blur entry ensures the list has a defined selection once

@@ -29,11 +29,11 @@ namespace PES2012CameraSettings
         internal virtual System.Windows.Forms.TextBox TextBoxNormalBlimpNear { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxNormalBlimpHeight { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxNormalWideFar { get; set; }
-        internal virtual System.Windows.Forms.TextBox TextBoxNormalwideNear { get; set; }
+        internal virtual System.Windows.Forms.TextBox TextBoxNormalWideNear { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxNormalWideHeight { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxPfad { get; set; }
-        internal virtual System.Windows.Forms.GroupBox GroupBoxCameraTye { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDownCameraAngel { get; set; }
+        internal virtual System.Windows.Forms.GroupBox GroupBoxCameraType { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDownCameraAngle { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem RestorePES2012CameraToolStripMenuItem { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxModulatorPitch { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxModulatorBlimp { get; set; }
@@ -54,7 +54,7 @@ namespace PES2012CameraSettings
         internal virtual System.Windows.Forms.TextBox TextBoxAnglePlayer { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxAngleVertiWide { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxAngleMidRange { get; set; }
-        internal virtual System.Windows.Forms.TextBox TextBoxAnglelLong { get; set; }
+        internal virtual System.Windows.Forms.TextBox TextBoxAngleLong { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxModulatorLong { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxModulatorMidRange { get; set; }
         internal virtual System.Windows.Forms.TextBox TextBoxModulatorLiveBroad { get; set; }
@@ -126,7 +126,7 @@ namespace PES2012CameraSettings
         internal virtual System.Windows.Forms.Label LabelHeight { get; set; }
         internal virtual System.Windows.Forms.Label LabelNearSide { get; set; }
         internal virtual System.Windows.Forms.Label LabelFarSide { get; set; }
-        internal virtual System.Windows.Forms.Label LabelCameraAngel { get; set; }
+        internal virtual System.Windows.Forms.Label LabelCameraAngle { get; set; }
         internal virtual System.Windows.Forms.Label LabelCameraModulator { get; set; }
         internal virtual System.Windows.Forms.Button ButtonAccept { get; set; }
         internal virtual System.Windows.Forms.PictureBox PictureBox1 { get; set; }
@@ -172,7 +172,7 @@ namespace PES2012CameraSettings
                 readFile.BaseStream.Position = 0x10E3EC6L;
                 TextBoxNormalWideHeight.Text = Conversions.ToString(readFile.ReadByte());
                 readFile.BaseStream.Position = 0x10E3ECEL;
-                TextBoxNormalwideNear.Text = Conversions.ToString(readFile.ReadByte());
+                TextBoxNormalWideNear.Text = Conversions.ToString(readFile.ReadByte());
                 readFile.BaseStream.Position = 0x10E3ED3L;
                 TextBoxNormalWideFar.Text = Conversions.ToString(readFile.ReadByte());
 
@@ -284,7 +284,7 @@ namespace PES2012CameraSettings
 
                 //Angle Long
                 readFile.BaseStream.Position = 0x10E3E92L;
-                TextBoxAnglelLong.Text = Conversions.ToString(readFile.ReadByte());
+                TextBoxAngleLong.Text = Conversions.ToString(readFile.ReadByte());
 
                 //Angle Midrange
                 readFile.BaseStream.Position = 0x10E3E46L;
@@ -420,10 +420,10 @@ namespace PES2012CameraSettings
 
 
                 //Settings Enabled
-                GroupBoxCameraTye.Enabled = true;
+                GroupBoxCameraType.Enabled = true;
                 GroupBoxBlur.Enabled = true;
                 GroupBoxReplay.Enabled = true;
-                NumericUpDownCameraAngel.Enabled = true;
+                NumericUpDownCameraAngle.Enabled = true;
                 RestorePES2012CameraToolStripMenuItem.Enabled = true;
                 BackupPES2012exeToolStripMenuItem.Enabled = true;
 

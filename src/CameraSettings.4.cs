@@ -36,7 +36,7 @@ namespace PES2012CameraSettings
 				// 17747439.
 				this.TextBoxNormalWideHeight.Text = System.Convert.ToString(fs.ReadByte());
 				fs.BaseStream.Position = 17747358;
-				this.TextBoxNormalwideNear.Text = System.Convert.ToString(fs.ReadByte());
+				this.TextBoxNormalWideNear.Text = System.Convert.ToString(fs.ReadByte());
 				fs.BaseStream.Position = 17747363;
 				this.TextBoxNormalWideFar.Text = System.Convert.ToString(fs.ReadByte());
 
@@ -144,7 +144,7 @@ namespace PES2012CameraSettings
 				fs.BaseStream.Position = 17747374;
 				this.TextBoxAngleWide.Text = System.Convert.ToString(fs.ReadByte());
 				fs.BaseStream.Position = 17747298;
-				this.TextBoxAnglelLong.Text = System.Convert.ToString(fs.ReadByte());
+				this.TextBoxAngleLong.Text = System.Convert.ToString(fs.ReadByte());
 				fs.BaseStream.Position = 17747222;
 				this.TextBoxAngleMidRange.Text = System.Convert.ToString(fs.ReadByte());
 				fs.BaseStream.Position = 17747754;
@@ -237,10 +237,10 @@ namespace PES2012CameraSettings
 				this.ToolStripMenuItemSave130.Enabled = false;
 				// The editing groups are enabled only now that the text boxes hold values read from a
 				// file.
-				this.GroupBoxCameraTye.Enabled = true;
+				this.GroupBoxCameraType.Enabled = true;
 				this.GroupBoxBlur.Enabled = true;
 				this.GroupBoxReplay.Enabled = true;
-				this.NumericUpDownCameraAngel.Enabled = true;
+				this.NumericUpDownCameraAngle.Enabled = true;
 				this.RestorePES2012CameraToolStripMenuItem.Enabled = true;
 				this.BackupPES2012exeToolStripMenuItem.Enabled = true;
 				// This selects the first blur list entry so the blur group never starts with no

@@ -23,7 +23,7 @@ namespace PES2012CameraSettings
 				binaryReader.BaseStream.Position = 17698174L;
 				TextBoxNormalWideHeight.Text = Conversions.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17698182L;
-				TextBoxNormalwideNear.Text = Conversions.ToString(binaryReader.ReadByte());
+				TextBoxNormalWideNear.Text = Conversions.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17698187L;
 				TextBoxNormalWideFar.Text = Conversions.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17698326L;
@@ -109,7 +109,7 @@ namespace PES2012CameraSettings
 				binaryReader.BaseStream.Position = 17698198L;
 				TextBoxAngleWide.Text = Conversions.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17698122L;
-				TextBoxAnglelLong.Text = Conversions.ToString(binaryReader.ReadByte());
+				TextBoxAngleLong.Text = Conversions.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17698046L;
 				TextBoxAngleMidRange.Text = Conversions.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17698578L;
@@ -184,10 +184,10 @@ namespace PES2012CameraSettings
 				ToolStripMenuItemSave110.Enabled = false;
 				ToolStripMenuItemSave120.Enabled = false;
 				ToolStripMenuItemSave140.Enabled = false;
-				GroupBoxCameraTye.Enabled = true;
+				GroupBoxCameraType.Enabled = true;
 				GroupBoxBlur.Enabled = true;
 				GroupBoxReplay.Enabled = true;
-				NumericUpDownCameraAngel.Enabled = true;
+				NumericUpDownCameraAngle.Enabled = true;
 				RestorePES2012CameraToolStripMenuItem.Enabled = true;
 				BackupPES2012exeToolStripMenuItem.Enabled = true;
 				ListBoxBlurAUS.SelectedIndex = 0;

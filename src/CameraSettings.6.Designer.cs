@@ -32,7 +32,7 @@ namespace PES2012CameraSettings
                 Reader1.BaseStream.Position = 17695102L;
                 TextBoxNormalWideHeight.Text = Conversions.ToString(Reader1.ReadByte());
                 Reader1.BaseStream.Position = 17695110L;
-                TextBoxNormalwideNear.Text = Conversions.ToString(Reader1.ReadByte());
+                TextBoxNormalWideNear.Text = Conversions.ToString(Reader1.ReadByte());
                 Reader1.BaseStream.Position = 17695115L;
                 TextBoxNormalWideFar.Text = Conversions.ToString(Reader1.ReadByte());
 
@@ -135,7 +135,7 @@ namespace PES2012CameraSettings
                 Reader1.BaseStream.Position = 17695126L;
                 TextBoxAngleWide.Text = Conversions.ToString(Reader1.ReadByte());
                 Reader1.BaseStream.Position = 17695050L;
-                TextBoxAnglelLong.Text = Conversions.ToString(Reader1.ReadByte());
+                TextBoxAngleLong.Text = Conversions.ToString(Reader1.ReadByte());
                 Reader1.BaseStream.Position = 17694974L;
                 TextBoxAngleMidRange.Text = Conversions.ToString(Reader1.ReadByte());
                 Reader1.BaseStream.Position = 17695506L;
@@ -217,20 +217,20 @@ namespace PES2012CameraSettings
                 CheckBoxEXE130cracked.Checked = true;
                 ToolStripOpenSkidrow1.Enabled = false;
                 ToolStripOpenReloaded1.Enabled = false;
-                ToolStripSaveRealoaded1.Enabled = false;
+                ToolStripSaveReloaded1.Enabled = false;
                 ToolStripSaveSkidrow1.Enabled = false;
                 OpenEXEOriginalToolStripMenuItem.Enabled = false;
                 OpenEXECrackedToolStripMenuItem.Enabled = false;
                 SaveEXECrackedToolStripMenuItem.Enabled = true;
-                ToolStripSaveRealoaded1.Enabled = false;
+                ToolStripSaveReloaded1.Enabled = false;
                 RELOADEDToolStripMenuItemSAVE11.Enabled = false;
                 RELOADEDToolStripMenuItemSave12.Enabled = false;
                 RELOADEDToolStripMenuItemSave14.Enabled = false;
 
-                GroupBoxCameraTye.Enabled = true;
+                GroupBoxCameraType.Enabled = true;
                 GroupBoxBlur.Enabled = true;
                 GroupBoxReplay.Enabled = true;
-                NumericUpDownCameraAngel.Enabled = true;
+                NumericUpDownCameraAngle.Enabled = true;
                 RestorePES2012CameraToolStripMenuItem.Enabled = true;
                 BackupPES2012exeToolStripMenuItem.Enabled = true;
 

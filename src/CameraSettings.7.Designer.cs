@@ -11,7 +11,7 @@ namespace PES2012CameraSettings
 
         internal virtual ToolStripMenuItem ToolStripOpenSkidrow1 { get; set; }
 
-        internal virtual ToolStripMenuItem ToolStripSaveRealoaded1 { get; set; }
+        internal virtual ToolStripMenuItem ToolStripSaveReloaded1 { get; set; }
 
         internal virtual ToolStripMenuItem ToolStripOpenReloaded1 { get; set; }
 
@@ -39,7 +39,7 @@ namespace PES2012CameraSettings
                 Stream.BaseStream.Position = 17744278L; // Normal Wide Height
                 TextBoxNormalWideHeight.Text = Conversions.ToString(Stream.ReadByte());
                 Stream.BaseStream.Position = 17744286L; // Normal Wide near
-                TextBoxNormalwideNear.Text = Conversions.ToString(Stream.ReadByte());
+                TextBoxNormalWideNear.Text = Conversions.ToString(Stream.ReadByte());
                 Stream.BaseStream.Position = 17744291L; // Normal Wide Far
                 TextBoxNormalWideFar.Text = Conversions.ToString(Stream.ReadByte());
                 Stream.BaseStream.Position = 17744430L; // Normal Blimp Height
@@ -129,8 +129,8 @@ namespace PES2012CameraSettings
                 Stream.BaseStream.Position = 17744302L; // Angle Wide
                 TextBoxAngleWide.Text = Conversions.ToString(Stream.ReadByte());
                 Stream.BaseStream.Position = 17744226L; // Angle Long
-                TextBoxAnglelLong.Text = Conversions.ToString(Stream.ReadByte());
-                Stream.BaseStream.Position = 17744150L; // Angel MidRange
+                TextBoxAngleLong.Text = Conversions.ToString(Stream.ReadByte());
+                Stream.BaseStream.Position = 17744150L; // Angle MidRange
                 TextBoxAngleMidRange.Text = Conversions.ToString(Stream.ReadByte());
                 Stream.BaseStream.Position = 17744682L; // Angle Live Broad
                 TextBoxAngleLiveBroad.Text = Conversions.ToString(Stream.ReadByte());
@@ -206,19 +206,19 @@ namespace PES2012CameraSettings
                 CheckBoxEXE140cracked.Checked = true;
                 ToolStripOpenSkidrow1.Enabled = false;
                 ToolStripOpenReloaded1.Enabled = false;
-                ToolStripSaveRealoaded1.Enabled = false;
+                ToolStripSaveReloaded1.Enabled = false;
                 ToolStripSaveSkidrow1.Enabled = false;
                 OpenEXEOriginalToolStripMenuItem.Enabled = false;
                 OpenEXECrackedToolStripMenuItem.Enabled = false;
                 SaveEXECrackedToolStripMenuItem.Enabled = true;
-                ToolStripSaveRealoaded1.Enabled = false;
+                ToolStripSaveReloaded1.Enabled = false;
                 RELOADEDToolStripMenuItemSAVE11.Enabled = false;
                 RELOADEDToolStripMenuItemSave12.Enabled = false;
                 RELOADEDToolStripMenuItemSave13.Enabled = false;
-                GroupBoxCameraTye.Enabled = true;
+                GroupBoxCameraType.Enabled = true;
                 GroupBoxBlur.Enabled = true;
                 GroupBoxReplay.Enabled = true;
-                NumericUpDownCameraAngel.Enabled = true;
+                NumericUpDownCameraAngle.Enabled = true;
                 RestorePES2012CameraToolStripMenuItem.Enabled = true;
                 BackupPES2012exeToolStripMenuItem.Enabled = true;
                 ListBoxBlurAUS.SelectedIndex = 0;

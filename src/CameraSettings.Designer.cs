@@ -22,7 +22,7 @@ namespace PES2012CameraSettings
 				binaryReader.BaseStream.Position = 17582462L;
 				TextBoxNormalWideHeight.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582470L;
-				TextBoxNormalwideNear.Text = Convert.ToString(binaryReader.ReadByte());
+				TextBoxNormalWideNear.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582475L;
 				TextBoxNormalWideFar.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582614L;
@@ -108,7 +108,7 @@ namespace PES2012CameraSettings
 				binaryReader.BaseStream.Position = 17582486L;
 				TextBoxAngleWide.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582410L;
-				TextBoxAnglelLong.Text = Convert.ToString(binaryReader.ReadByte());
+				TextBoxAngleLong.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582334L;
 				TextBoxAngleMidRange.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582866L;
@@ -183,10 +183,10 @@ namespace PES2012CameraSettings
 				ToolStripMenuItemSave120.Enabled = false;
 				ToolStripMenuItemSave130.Enabled = false;
 				ToolStripMenuItemSave140.Enabled = false;
-				GroupBoxCameraTye.Enabled = true;
+				GroupBoxCameraType.Enabled = true;
 				GroupBoxBlur.Enabled = true;
 				GroupBoxReplay.Enabled = true;
-				NumericUpDownCameraAngel.Enabled = true;
+				NumericUpDownCameraAngle.Enabled = true;
 				RestorePES2012CameraToolStripMenuItem.Enabled = true;
 				BackupPES2012exeToolStripMenuItem.Enabled = true;
 				ListBoxBlurAUS.SelectedIndex = 0;
@@ -211,7 +211,7 @@ namespace PES2012CameraSettings
 				binaryReader.BaseStream.Position = 17582462L;
 				TextBoxNormalWideHeight.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582470L;
-				TextBoxNormalwideNear.Text = Convert.ToString(binaryReader.ReadByte());
+				TextBoxNormalWideNear.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582475L;
 				TextBoxNormalWideFar.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582614L;
@@ -297,7 +297,7 @@ namespace PES2012CameraSettings
 				binaryReader.BaseStream.Position = 17582486L;
 				TextBoxAngleWide.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582410L;
-				TextBoxAnglelLong.Text = Convert.ToString(binaryReader.ReadByte());
+				TextBoxAngleLong.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582334L;
 				TextBoxAngleMidRange.Text = Convert.ToString(binaryReader.ReadByte());
 				binaryReader.BaseStream.Position = 17582866L;
@@ -370,15 +370,15 @@ namespace PES2012CameraSettings
 				OpenEXEOriginalToolStripMenuItem.Enabled = false;
 				OpenEXECrackedToolStripMenuItem.Enabled = false;
 				SaveEXECrackedToolStripMenuItem.Enabled = true;
-				ToolStripSaveRealoaded1.Enabled = true;
+				ToolStripSaveReloaded1.Enabled = true;
 				ToolStripSaveSkidrow1.Enabled = false;
 				RELOADEDToolStripMenuItemSave12.Enabled = false;
 				RELOADEDToolStripMenuItemSave13.Enabled = false;
 				RELOADEDToolStripMenuItemSave14.Enabled = false;
-				GroupBoxCameraTye.Enabled = true;
+				GroupBoxCameraType.Enabled = true;
 				GroupBoxBlur.Enabled = true;
 				GroupBoxReplay.Enabled = true;
-				NumericUpDownCameraAngel.Enabled = true;
+				NumericUpDownCameraAngle.Enabled = true;
 				RestorePES2012CameraToolStripMenuItem.Enabled = true;
 				BackupPES2012exeToolStripMenuItem.Enabled = true;
 				ListBoxBlurAUS.SelectedIndex = 0;

@@ -186,14 +186,14 @@ namespace PES2012CameraSettings
             this.ComboBoxCamera.Text = "Camera Type: Wide";
             // The editing groups and the save, restore and backup menu items start disabled. They
             // are meant to be enabled once the game program file has been loaded.
-            this.GroupBoxCameraTye.Enabled = false;
+            this.GroupBoxCameraType.Enabled = false;
             this.GroupBoxBlur.Enabled = false;
             this.GroupBoxReplay.Enabled = false;
             this.SaveEXEOriginalToolStripMenuItem.Enabled = false;
             this.SaveEXECrackedToolStripMenuItem.Enabled = false;
             // The yellow background marks the five editors whose values are written to the game
             // file.
-            this.NumericUpDownCameraAngel.BackColor = Color.Yellow;
+            this.NumericUpDownCameraAngle.BackColor = Color.Yellow;
             this.NumericUpDownFarSide.BackColor = Color.Yellow;
             this.NumericUpDownHeight.BackColor = Color.Yellow;
             this.NumericUpDownNearSide.BackColor = Color.Yellow;
@@ -253,9 +253,9 @@ namespace PES2012CameraSettings
                 // validates. The new value is also clamped to the control's Minimum and Maximum at
                 // that point, so a stored value outside that range does not survive unchanged.
                 this.NumericUpDownHeight.Text = this.TextBoxNormalWideHeight.Text;
-                this.NumericUpDownNearSide.Text = this.TextBoxNormalwideNear.Text;
+                this.NumericUpDownNearSide.Text = this.TextBoxNormalWideNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxNormalWideFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAngleWide.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAngleWide.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorWide.Text;
                 // The preview is loaded from a "pic" folder beside the executable, with one file
                 // name per camera type. A missing file only leaves the picture box without an
@@ -269,7 +269,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxNormalBlimpHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxNormalBlimpNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxNormalBlimpFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAngleBlimp.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAngleBlimp.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorBlimp.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Blimp.jpg";
             }
@@ -279,7 +279,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxPitchHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxPitchNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxPitchFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAnglePitch.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAnglePitch.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorPitch.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Pitch Side.jpg";
             }
@@ -289,7 +289,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxVertWideHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxVertWideNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxVertWideFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAngleVertiWide.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAngleVertiWide.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorVertiWide.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Vertical Wide.jpg";
             }
@@ -299,7 +299,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxPlayHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxPlayNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxPlayFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAnglePlayer.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAnglePlayer.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorPlayer.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Player.jpg";
             }
@@ -309,7 +309,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxLiveBroadHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxLiveBroadNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxLiveBroadFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAngleLiveBroad.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAngleLiveBroad.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorLiveBroad.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Live Broadcasting.jpg";
             }
@@ -319,7 +319,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxMidRangeHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxMidRangeNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxMidRangeFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAngleMidRange.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAngleMidRange.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorMidRange.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Mid Range.jpg";
             }
@@ -329,7 +329,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxLongHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxLongNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxLongFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxAnglelLong.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxAngleLong.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorLong.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Long.jpg";
             }
@@ -339,7 +339,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenCloseHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenCloseNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxHiddenCloseFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxHiddenCloseAngle.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxHiddenCloseAngle.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenCloseModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Close.jpg";
             }
@@ -349,7 +349,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenBroadcastingWideHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenBroadcastingWideNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxHiddenBroadcastingWideFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxHiddenBroadcastingWideAngle.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxHiddenBroadcastingWideAngle.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenBroadcastingWideModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Broadcasting Wide.jpg";
             }
@@ -359,7 +359,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenBroadcastingLongHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenBroadcastingLongNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxHiddenBroadcastingLongFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxHiddenBroadcastingLongAngle.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxHiddenBroadcastingLongAngle.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenBroadcastingLongModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Broadcasting Long.jpg";
             }
@@ -369,7 +369,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenBroadcastingCloseHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenBroadcastingCloseNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxHiddenBroadcastingCloseFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxHiddenBroadcastingCloseAngle.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxHiddenBroadcastingCloseAngle.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenBroadcastingCloseModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Broadcasting Close.jpg";
             }
@@ -379,7 +379,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenFrontHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenFrontNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxHiddenFrontFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxHiddenFrontAngle.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxHiddenFrontAngle.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenFrontModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Front.jpg";
             }
@@ -389,7 +389,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenVerticalFarHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenVerticalFarNear.Text;
                 this.NumericUpDownFarSide.Text = this.TextBoxHiddenVerticalFarFar.Text;
-                this.NumericUpDownCameraAngel.Text = this.TextBoxHiddenVerticalFarAngle.Text;
+                this.NumericUpDownCameraAngle.Text = this.TextBoxHiddenVerticalFarAngle.Text;
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenVerticalFarModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Vertical Far.jpg";
             }
@@ -414,7 +414,7 @@ namespace PES2012CameraSettings
             bool flag = Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0;
             if (flag)
             {
-                this.NumericUpDownNearSide.Text = this.TextBoxNormalwideNear.Text;
+                this.NumericUpDownNearSide.Text = this.TextBoxNormalWideNear.Text;
             }
         }
 
@@ -453,9 +453,9 @@ namespace PES2012CameraSettings
             if (flag)
             {
                 this.TextBoxNormalWideHeight.Text = this.NumericUpDownHeight.Text;
-                this.TextBoxNormalwideNear.Text = this.NumericUpDownNearSide.Text;
+                this.TextBoxNormalWideNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxNormalWideFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAngleWide.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAngleWide.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorWide.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Blimp", false) == 0);
@@ -464,7 +464,7 @@ namespace PES2012CameraSettings
                 this.TextBoxNormalBlimpHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxNormalBlimpNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxNormalBlimpFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAngleBlimp.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAngleBlimp.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorBlimp.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Pitch Side", false) == 0);
@@ -473,7 +473,7 @@ namespace PES2012CameraSettings
                 this.TextBoxPitchHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxPitchNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxPitchFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAnglePitch.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAnglePitch.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorPitch.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Vertical Wide", false) == 0);
@@ -482,7 +482,7 @@ namespace PES2012CameraSettings
                 this.TextBoxVertWideHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxVertWideNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxVertWideFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAngleVertiWide.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAngleVertiWide.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorVertiWide.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Player", false) == 0);
@@ -491,7 +491,7 @@ namespace PES2012CameraSettings
                 this.TextBoxPlayHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxPlayNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxPlayFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAnglePlayer.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAnglePlayer.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorPlayer.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Live Broadcasting", false) == 0);
@@ -500,7 +500,7 @@ namespace PES2012CameraSettings
                 this.TextBoxLiveBroadHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxLiveBroadNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxLiveBroadFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAngleLiveBroad.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAngleLiveBroad.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorLiveBroad.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Mid Range", false) == 0);
@@ -509,7 +509,7 @@ namespace PES2012CameraSettings
                 this.TextBoxMidRangeHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxMidRangeNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxMidRangeFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAngleMidRange.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAngleMidRange.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorMidRange.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Long", false) == 0);
@@ -518,7 +518,7 @@ namespace PES2012CameraSettings
                 this.TextBoxLongHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxLongNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxLongFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxAnglelLong.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxAngleLong.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorLong.Text = this.NumericUpDownCameraModulator.Text;
             }
             flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close", false) == 0);
@@ -527,7 +527,7 @@ namespace PES2012CameraSettings
                 this.TextBoxHiddenCloseHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenCloseNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxHiddenCloseFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxHiddenCloseAngle.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxHiddenCloseAngle.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxHiddenCloseModulator.Text = this.NumericUpDownCameraModulator.Text;
                 // For hidden camera types, the value is stored first and then a dialog is opened.
                 // That dialog's TextBoxCamera is set beforehand so it opens already showing the
@@ -543,7 +543,7 @@ namespace PES2012CameraSettings
                 this.TextBoxHiddenBroadcastingWideHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenBroadcastingWideNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxHiddenBroadcastingWideFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxHiddenBroadcastingWideAngle.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxHiddenBroadcastingWideAngle.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxHiddenBroadcastingWideModulator.Text = this.NumericUpDownCameraModulator.Text;
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Live Broadcasting";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
@@ -554,7 +554,7 @@ namespace PES2012CameraSettings
                 this.TextBoxHiddenBroadcastingLongHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenBroadcastingLongNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxHiddenBroadcastingLongFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxHiddenBroadcastingLongAngle.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxHiddenBroadcastingLongAngle.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxHiddenBroadcastingLongModulator.Text = this.NumericUpDownCameraModulator.Text;
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Live Broadcasting";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
@@ -565,7 +565,7 @@ namespace PES2012CameraSettings
                 this.TextBoxHiddenBroadcastingCloseHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenBroadcastingCloseNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxHiddenBroadcastingCloseFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxHiddenBroadcastingCloseAngle.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxHiddenBroadcastingCloseAngle.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxHiddenBroadcastingCloseModulator.Text = this.NumericUpDownCameraModulator.Text;
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Live Broadcasting";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
@@ -576,7 +576,7 @@ namespace PES2012CameraSettings
                 this.TextBoxHiddenFrontHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenFrontNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxHiddenFrontFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxHiddenFrontAngle.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxHiddenFrontAngle.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxHiddenFrontModulator.Text = this.NumericUpDownCameraModulator.Text;
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Player Camera";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
@@ -587,7 +587,7 @@ namespace PES2012CameraSettings
                 this.TextBoxHiddenVerticalFarHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenVerticalFarNear.Text = this.NumericUpDownNearSide.Text;
                 this.TextBoxHiddenVerticalFarFar.Text = this.NumericUpDownFarSide.Text;
-                this.TextBoxHiddenVerticalFarAngle.Text = this.NumericUpDownCameraAngel.Text;
+                this.TextBoxHiddenVerticalFarAngle.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxHiddenVerticalFarModulator.Text = this.NumericUpDownCameraModulator.Text;
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Vertical Wide";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();

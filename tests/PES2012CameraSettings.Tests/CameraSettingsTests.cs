@@ -46,7 +46,7 @@ namespace PES2012CameraSettings.Tests
                     Assert.Equal("0", form.TextBoxLongHeight.Text);
                     Assert.Equal("pes2013 EXE loaded ...", form.lblLoadGame.Text);
                     Assert.True(form.CheckBoxEXE120org.Checked);
-                    Assert.True(form.GroupBoxCameraTye.Enabled);
+                    Assert.True(form.GroupBoxCameraType.Enabled);
                     Assert.True(form.GroupBoxBlur.Enabled);
                     Assert.True(form.GroupBoxReplay.Enabled);
                     Assert.True(form.BackupPES2012exeToolStripMenuItem.Enabled);
@@ -80,7 +80,7 @@ namespace PES2012CameraSettings.Tests
 
                     FormDriver.Open(form.ToolStripMenuItemOpen110);
                     Assert.Equal("pes2013 EXE loaded ...", form.lblLoadGame.Text);
-                    Assert.True(form.GroupBoxCameraTye.Enabled);
+                    Assert.True(form.GroupBoxCameraType.Enabled);
                 }
             });
         }
@@ -101,7 +101,7 @@ namespace PES2012CameraSettings.Tests
                     Assert.Equal("101", form.NumericUpDownHeight.Text);
                     Assert.Equal("102", form.NumericUpDownNearSide.Text);
                     Assert.Equal("103", form.NumericUpDownFarSide.Text);
-                    Assert.Equal("104", form.NumericUpDownCameraAngel.Text);
+                    Assert.Equal("104", form.NumericUpDownCameraAngle.Text);
                     Assert.Equal("105", form.NumericUpDownCameraModulator.Text);
                     Assert.EndsWith("\\pic\\Blimp.jpg", form.PictureBox1.ImageLocation);
                 }
@@ -121,11 +121,11 @@ namespace PES2012CameraSettings.Tests
                     form.NumericUpDownHeight.Text = "61";
                     form.NumericUpDownNearSide.Text = "62";
                     form.NumericUpDownFarSide.Text = "63";
-                    form.NumericUpDownCameraAngel.Text = "64";
+                    form.NumericUpDownCameraAngle.Text = "64";
                     form.NumericUpDownCameraModulator.Text = "65";
                     Assert.Equal(new[] { "Done..." }, FormDriver.Answer(form.ButtonAccept.PerformClick));
                     Assert.Equal(new[] { "61", "62", "63", "64", "65" }, new[] { form.TextBoxLongHeight.Text, form.TextBoxLongNear.Text,
-                        form.TextBoxLongFar.Text, form.TextBoxAnglelLong.Text, form.TextBoxModulatorLong.Text });
+                        form.TextBoxLongFar.Text, form.TextBoxAngleLong.Text, form.TextBoxModulatorLong.Text });
                     Assert.Equal("0", form.TextBoxNormalWideHeight.Text);
 
                     form.ComboBoxCamera.Text = "Hidden Camera Type: Front";
@@ -179,7 +179,7 @@ namespace PES2012CameraSettings.Tests
                 using (var form = FormDriver.ShowForm())
                 {
                     form.TextBoxNormalWideHeight.Text = "120";
-                    form.TextBoxNormalwideNear.Text = "121";
+                    form.TextBoxNormalWideNear.Text = "121";
                     form.TextBoxNormalWideFar.Text = "122";
                     Assert.Equal(new[] { "120", "121", "122" }, new[] { form.NumericUpDownHeight.Text, form.NumericUpDownNearSide.Text, form.NumericUpDownFarSide.Text });
                     form.TextBoxPlayHeight.Text = "5";
@@ -256,7 +256,7 @@ namespace PES2012CameraSettings.Tests
         // The state that CameraSettings_Load leaves until an EXE has been opened.
         private static void AssertNoExeLoaded(CameraSettings form)
         {
-            Assert.False(form.GroupBoxCameraTye.Enabled);
+            Assert.False(form.GroupBoxCameraType.Enabled);
             Assert.False(form.GroupBoxBlur.Enabled);
             Assert.False(form.GroupBoxReplay.Enabled);
             Assert.False(form.SaveEXEOriginalToolStripMenuItem.Enabled);

@@ -25,7 +25,7 @@ namespace PES2012CameraSettings.Tests
                     form.NumericUpDownHeight.Text = "11";
                     form.NumericUpDownNearSide.Text = "12";
                     form.NumericUpDownFarSide.Text = "13";
-                    form.NumericUpDownCameraAngel.Text = "14";
+                    form.NumericUpDownCameraAngle.Text = "14";
                     form.NumericUpDownCameraModulator.Text = "255";
                     FormDriver.Answer(form.ButtonAccept.PerformClick);
                     form.CheckBoxReplayGoal.Checked = true;
@@ -49,7 +49,7 @@ namespace PES2012CameraSettings.Tests
             new List<Tuple<Func<CameraSettings, ToolStripMenuItem>, Func<CameraSettings, ToolStripMenuItem>, long>>
             {
                 Version(f => f.ToolStripOpen100Original, f => f.ToolStripSave100Org, 17582234L),
-                Version(f => f.ToolStripOpenReloaded1, f => f.ToolStripSaveRealoaded1, 17582234L),
+                Version(f => f.ToolStripOpenReloaded1, f => f.ToolStripSaveReloaded1, 17582234L),
                 Version(f => f.ToolStripOpenSkidrow1, f => f.ToolStripSaveSkidrow1, 17579162L),
                 Version(f => f.ToolStripMenuItemOpen110, f => f.ToolStripMenuItemSave110, 17713634L),
                 Version(f => f.RELOADEDToolStripMenuItemRELOADED11, f => f.RELOADEDToolStripMenuItemSAVE11, 17710562L),
