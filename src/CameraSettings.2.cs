@@ -518,9 +518,9 @@ namespace PES2012CameraSettings
             this.TabPage2.Controls.Add(this.CheckBoxEXE140cracked);
             this.TabPage2.Text = "Offsets";
             this.TabPage2.UseVisualStyleBackColor = true;
-            this.TextBoxNormalWideHeight.TextChanged += new EventHandler(this.TextBoxNormalCloseHeight_TextChanged);
-            this.TextBoxNormalWideNear.TextChanged += new EventHandler(this.TextBoxNormalCloseNear_TextChanged);
-            this.TextBoxNormalWideFar.TextChanged += new EventHandler(this.TextBoxNormalCloseFar_TextChanged);
+            this.TextBoxNormalWideHeight.TextChanged += new EventHandler(this.TextBoxNormalWideHeight_TextChanged);
+            this.TextBoxNormalWideNear.TextChanged += new EventHandler(this.TextBoxNormalWideNear_TextChanged);
+            this.TextBoxNormalWideFar.TextChanged += new EventHandler(this.TextBoxNormalWideFar_TextChanged);
             //
             // CameraSettings
             //

@@ -44,17 +44,15 @@ namespace PES2012CameraSettings
                 // Removing the handler works even though a new delegate is built on each call,
                 // because delegates that point to the same method on the same object count as
                 // equal.
-                EventHandler value2 = new EventHandler(this.ToolStripMenuItemOpen140_Click);
-                bool flag = this._ToolStripMenuItemOpen140 != null;
-                if (flag)
+                EventHandler handler = new EventHandler(this.ToolStripMenuItemOpen140_Click);
+                if (this._ToolStripMenuItemOpen140 != null)
                 {
-                    this._ToolStripMenuItemOpen140.Click -= value2;
+                    this._ToolStripMenuItemOpen140.Click -= handler;
                 }
                 this._ToolStripMenuItemOpen140 = value;
-                flag = (this._ToolStripMenuItemOpen140 != null);
-                if (flag)
+                if (this._ToolStripMenuItemOpen140 != null)
                 {
-                    this._ToolStripMenuItemOpen140.Click += value2;
+                    this._ToolStripMenuItemOpen140.Click += handler;
                 }
             }
         }
@@ -69,17 +67,15 @@ namespace PES2012CameraSettings
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.ToolStripMenuItemSave140_Click);
-                bool flag = this._ToolStripMenuItemSave140 != null;
-                if (flag)
+                EventHandler handler = new EventHandler(this.ToolStripMenuItemSave140_Click);
+                if (this._ToolStripMenuItemSave140 != null)
                 {
-                    this._ToolStripMenuItemSave140.Click -= value2;
+                    this._ToolStripMenuItemSave140.Click -= handler;
                 }
                 this._ToolStripMenuItemSave140 = value;
-                flag = (this._ToolStripMenuItemSave140 != null);
-                if (flag)
+                if (this._ToolStripMenuItemSave140 != null)
                 {
-                    this._ToolStripMenuItemSave140.Click += value2;
+                    this._ToolStripMenuItemSave140.Click += handler;
                 }
             }
         }
@@ -94,17 +90,15 @@ namespace PES2012CameraSettings
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.RELOADEDToolStripMenuItemRELOADED14_Click);
-                bool flag = this._RELOADEDToolStripMenuItemRELOADED14 != null;
-                if (flag)
+                EventHandler handler = new EventHandler(this.RELOADEDToolStripMenuItemRELOADED14_Click);
+                if (this._RELOADEDToolStripMenuItemRELOADED14 != null)
                 {
-                    this._RELOADEDToolStripMenuItemRELOADED14.Click -= value2;
+                    this._RELOADEDToolStripMenuItemRELOADED14.Click -= handler;
                 }
                 this._RELOADEDToolStripMenuItemRELOADED14 = value;
-                flag = (this._RELOADEDToolStripMenuItemRELOADED14 != null);
-                if (flag)
+                if (this._RELOADEDToolStripMenuItemRELOADED14 != null)
                 {
-                    this._RELOADEDToolStripMenuItemRELOADED14.Click += value2;
+                    this._RELOADEDToolStripMenuItemRELOADED14.Click += handler;
                 }
             }
         }
@@ -119,17 +113,15 @@ namespace PES2012CameraSettings
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.RELOADEDToolStripMenuItemSave14_Click);
-                bool flag = this._RELOADEDToolStripMenuItemSave14 != null;
-                if (flag)
+                EventHandler handler = new EventHandler(this.RELOADEDToolStripMenuItemSave14_Click);
+                if (this._RELOADEDToolStripMenuItemSave14 != null)
                 {
-                    this._RELOADEDToolStripMenuItemSave14.Click -= value2;
+                    this._RELOADEDToolStripMenuItemSave14.Click -= handler;
                 }
                 this._RELOADEDToolStripMenuItemSave14 = value;
-                flag = (this._RELOADEDToolStripMenuItemSave14 != null);
-                if (flag)
+                if (this._RELOADEDToolStripMenuItemSave14 != null)
                 {
-                    this._RELOADEDToolStripMenuItemSave14.Click += value2;
+                    this._RELOADEDToolStripMenuItemSave14.Click += handler;
                 }
             }
         }
@@ -246,8 +238,7 @@ namespace PES2012CameraSettings
             // Every branch reads from a different set of hidden text boxes. Keep each set matched
             // with the same branch in ButtonAccept_Click, or accepted values will be written to
             // one camera and read back from another.
-            bool flag = Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0;
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0)
             {
                 // Setting the Text of a NumericUpDown takes effect only when the control next
                 // validates. The new value is also clamped to the control's Minimum and Maximum at
@@ -263,8 +254,7 @@ namespace PES2012CameraSettings
                 // throwing here.
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Wide.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Blimp", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Blimp", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxNormalBlimpHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxNormalBlimpNear.Text;
@@ -273,8 +263,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorBlimp.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Blimp.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Pitch Side", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Pitch Side", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxPitchHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxPitchNear.Text;
@@ -283,8 +272,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorPitch.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Pitch Side.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Vertical Wide", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Vertical Wide", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxVertWideHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxVertWideNear.Text;
@@ -293,8 +281,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorVertiWide.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Vertical Wide.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Player", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Player", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxPlayHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxPlayNear.Text;
@@ -303,8 +290,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorPlayer.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Player.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Live Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Live Broadcasting", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxLiveBroadHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxLiveBroadNear.Text;
@@ -313,8 +299,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorLiveBroad.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Live Broadcasting.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Mid Range", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Mid Range", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxMidRangeHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxMidRangeNear.Text;
@@ -323,8 +308,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorMidRange.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Mid Range.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Long", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Long", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxLongHeight.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxLongNear.Text;
@@ -333,8 +317,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxModulatorLong.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Long.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenCloseHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenCloseNear.Text;
@@ -343,8 +326,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenCloseModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Close.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Wide Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Wide Broadcasting", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenBroadcastingWideHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenBroadcastingWideNear.Text;
@@ -353,8 +335,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenBroadcastingWideModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Broadcasting Wide.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Long Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Long Broadcasting", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenBroadcastingLongHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenBroadcastingLongNear.Text;
@@ -363,8 +344,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenBroadcastingLongModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Broadcasting Long.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close Broadcasting", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenBroadcastingCloseHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenBroadcastingCloseNear.Text;
@@ -373,8 +353,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenBroadcastingCloseModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Broadcasting Close.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Front", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Front", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenFrontHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenFrontNear.Text;
@@ -383,8 +362,7 @@ namespace PES2012CameraSettings
                 this.NumericUpDownCameraModulator.Text = this.TextBoxHiddenFrontModulator.Text;
                 this.PictureBox1.ImageLocation = Application.StartupPath + "\\pic\\Hidden Front.jpg";
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Vertical Far", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Vertical Far", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxHiddenVerticalFarHigh.Text;
                 this.NumericUpDownNearSide.Text = this.TextBoxHiddenVerticalFarNear.Text;
@@ -400,28 +378,25 @@ namespace PES2012CameraSettings
         /// and only while Wide is selected. No other camera, and neither the angle nor the
         /// modulator, gets this live update.
         /// </summary>
-        private void TextBoxNormalCloseHeight_TextChanged(object sender, EventArgs e)
+        private void TextBoxNormalWideHeight_TextChanged(object sender, EventArgs e)
         {
-            bool flag = Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0;
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0)
             {
                 this.NumericUpDownHeight.Text = this.TextBoxNormalWideHeight.Text;
             }
         }
 
-        private void TextBoxNormalCloseNear_TextChanged(object sender, EventArgs e)
+        private void TextBoxNormalWideNear_TextChanged(object sender, EventArgs e)
         {
-            bool flag = Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0;
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0)
             {
                 this.NumericUpDownNearSide.Text = this.TextBoxNormalWideNear.Text;
             }
         }
 
-        private void TextBoxNormalCloseFar_TextChanged(object sender, EventArgs e)
+        private void TextBoxNormalWideFar_TextChanged(object sender, EventArgs e)
         {
-            bool flag = Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0;
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0)
             {
                 this.NumericUpDownFarSide.Text = this.TextBoxNormalWideFar.Text;
             }
@@ -449,8 +424,7 @@ namespace PES2012CameraSettings
         /// </summary>
         private void ButtonAccept_Click(object sender, EventArgs e)
         {
-            bool flag = Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0;
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Wide", false) == 0)
             {
                 this.TextBoxNormalWideHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxNormalWideNear.Text = this.NumericUpDownNearSide.Text;
@@ -458,8 +432,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAngleWide.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorWide.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Blimp", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Blimp", false) == 0)
             {
                 this.TextBoxNormalBlimpHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxNormalBlimpNear.Text = this.NumericUpDownNearSide.Text;
@@ -467,8 +440,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAngleBlimp.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorBlimp.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Pitch Side", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Pitch Side", false) == 0)
             {
                 this.TextBoxPitchHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxPitchNear.Text = this.NumericUpDownNearSide.Text;
@@ -476,8 +448,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAnglePitch.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorPitch.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Vertical Wide", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Vertical Wide", false) == 0)
             {
                 this.TextBoxVertWideHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxVertWideNear.Text = this.NumericUpDownNearSide.Text;
@@ -485,8 +456,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAngleVertiWide.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorVertiWide.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Player", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Player", false) == 0)
             {
                 this.TextBoxPlayHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxPlayNear.Text = this.NumericUpDownNearSide.Text;
@@ -494,8 +464,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAnglePlayer.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorPlayer.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Live Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Live Broadcasting", false) == 0)
             {
                 this.TextBoxLiveBroadHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxLiveBroadNear.Text = this.NumericUpDownNearSide.Text;
@@ -503,8 +472,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAngleLiveBroad.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorLiveBroad.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Mid Range", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Mid Range", false) == 0)
             {
                 this.TextBoxMidRangeHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxMidRangeNear.Text = this.NumericUpDownNearSide.Text;
@@ -512,8 +480,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAngleMidRange.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorMidRange.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Long", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Camera Type: Long", false) == 0)
             {
                 this.TextBoxLongHeight.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxLongNear.Text = this.NumericUpDownNearSide.Text;
@@ -521,8 +488,7 @@ namespace PES2012CameraSettings
                 this.TextBoxAngleLong.Text = this.NumericUpDownCameraAngle.Text;
                 this.TextBoxModulatorLong.Text = this.NumericUpDownCameraModulator.Text;
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close", false) == 0)
             {
                 this.TextBoxHiddenCloseHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenCloseNear.Text = this.NumericUpDownNearSide.Text;
@@ -537,8 +503,7 @@ namespace PES2012CameraSettings
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Long Camera";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Wide Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Wide Broadcasting", false) == 0)
             {
                 this.TextBoxHiddenBroadcastingWideHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenBroadcastingWideNear.Text = this.NumericUpDownNearSide.Text;
@@ -548,8 +513,7 @@ namespace PES2012CameraSettings
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Live Broadcasting";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Long Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Long Broadcasting", false) == 0)
             {
                 this.TextBoxHiddenBroadcastingLongHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenBroadcastingLongNear.Text = this.NumericUpDownNearSide.Text;
@@ -559,8 +523,7 @@ namespace PES2012CameraSettings
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Live Broadcasting";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close Broadcasting", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Close Broadcasting", false) == 0)
             {
                 this.TextBoxHiddenBroadcastingCloseHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenBroadcastingCloseNear.Text = this.NumericUpDownNearSide.Text;
@@ -570,8 +533,7 @@ namespace PES2012CameraSettings
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Live Broadcasting";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Front", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Front", false) == 0)
             {
                 this.TextBoxHiddenFrontHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenFrontNear.Text = this.NumericUpDownNearSide.Text;
@@ -581,8 +543,7 @@ namespace PES2012CameraSettings
                 MyProject.Forms.pes2013_hidden_cameras.TextBoxCamera.Text = "Player Camera";
                 MyProject.Forms.pes2013_hidden_cameras.ShowDialog();
             }
-            flag = (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Vertical Far", false) == 0);
-            if (flag)
+            if (Operators.CompareString(this.ComboBoxCamera.Text, "Hidden Camera Type: Vertical Far", false) == 0)
             {
                 this.TextBoxHiddenVerticalFarHigh.Text = this.NumericUpDownHeight.Text;
                 this.TextBoxHiddenVerticalFarNear.Text = this.NumericUpDownNearSide.Text;
@@ -621,8 +582,7 @@ namespace PES2012CameraSettings
 
         private void TextBoxReplayShot_TextChanged(object sender, EventArgs e)
         {
-            bool flag = Versioned.IsNumeric(this.TextBoxReplayShot.Text) && Conversions.ToDouble(this.TextBoxReplayShot.Text) == 23.0;
-            if (flag)
+            if (Versioned.IsNumeric(this.TextBoxReplayShot.Text) && Conversions.ToDouble(this.TextBoxReplayShot.Text) == 23.0)
             {
                 this.CheckBoxReplayShot.Checked = true;
                 this.LabelReplayShot.Text = "show Replay";
@@ -641,14 +601,13 @@ namespace PES2012CameraSettings
             // the cycle stops after one round trip. Keep the checked and unchecked values (23 and
             // 34) in step with the test in TextBoxReplayShot_TextChanged, or the checkbox will
             // flip itself back.
-            bool @checked = this.CheckBoxReplayShot.Checked;
-            if (@checked)
+            if (this.CheckBoxReplayShot.Checked)
             {
-                this.TextBoxReplayShot.Text = Conversions.ToString(Conversions.ToDouble("23"));
+                this.TextBoxReplayShot.Text = "23";
             }
             else
             {
-                this.TextBoxReplayShot.Text = Conversions.ToString(Conversions.ToDouble("34"));
+                this.TextBoxReplayShot.Text = "34";
             }
         }
 
@@ -659,14 +618,13 @@ namespace PES2012CameraSettings
         /// </summary>
         private void CheckBoxReplayGoal_CheckedChanged(object sender, EventArgs e)
         {
-            bool @checked = this.CheckBoxReplayGoal.Checked;
-            if (@checked)
+            if (this.CheckBoxReplayGoal.Checked)
             {
-                this.TextBoxReplayGoal.Text = Conversions.ToString(Conversions.ToDouble("79"));
+                this.TextBoxReplayGoal.Text = "79";
             }
             else
             {
-                this.TextBoxReplayGoal.Text = Conversions.ToString(Conversions.ToDouble("90"));
+                this.TextBoxReplayGoal.Text = "90";
             }
         }
 
@@ -676,14 +634,13 @@ namespace PES2012CameraSettings
         /// </summary>
         private void CheckBoxReplayFoul_CheckedChanged(object sender, EventArgs e)
         {
-            bool @checked = this.CheckBoxReplayFoul.Checked;
-            if (@checked)
+            if (this.CheckBoxReplayFoul.Checked)
             {
-                this.TextBoxReplayFoul.Text = Conversions.ToString(Conversions.ToDouble("51"));
+                this.TextBoxReplayFoul.Text = "51";
             }
             else
             {
-                this.TextBoxReplayFoul.Text = Conversions.ToString(Conversions.ToDouble("62"));
+                this.TextBoxReplayFoul.Text = "62";
             }
         }
 
@@ -694,18 +651,17 @@ namespace PES2012CameraSettings
         /// </summary>
         private void CheckBoxReplayOffside_CheckedChanged(object sender, EventArgs e)
         {
-            bool @checked = this.CheckBoxReplayOffside.Checked;
-            if (@checked)
+            if (this.CheckBoxReplayOffside.Checked)
             {
-                this.TextBoxReplayOffside.Text = Conversions.ToString(Conversions.ToDouble("139"));
-                this.TextBoxReplayOffside1.Text = Conversions.ToString(Conversions.ToDouble("111"));
-                this.TextBoxReplayOffside2.Text = Conversions.ToString(Conversions.ToDouble("60"));
+                this.TextBoxReplayOffside.Text = "139";
+                this.TextBoxReplayOffside1.Text = "111";
+                this.TextBoxReplayOffside2.Text = "60";
             }
             else
             {
-                this.TextBoxReplayOffside.Text = Conversions.ToString(Conversions.ToDouble("150"));
-                this.TextBoxReplayOffside1.Text = Conversions.ToString(Conversions.ToDouble("122"));
-                this.TextBoxReplayOffside2.Text = Conversions.ToString(Conversions.ToDouble("71"));
+                this.TextBoxReplayOffside.Text = "150";
+                this.TextBoxReplayOffside1.Text = "122";
+                this.TextBoxReplayOffside2.Text = "71";
             }
         }
     }
