@@ -6,10 +6,8 @@ namespace PES2012CameraSettings {
             OpenFileDialogPES2012.FileName = "pes2013.exe";
             OpenFileDialogPES2012.Title = "Datei Öffnen";
             if (OpenFileDialogPES2012.ShowDialog() == global::System.Windows.Forms.DialogResult.OK) {
-                var path = OpenFileDialogPES2012.FileName;
-                this.TextBoxPfad.Text = path;
-                var filestream = OpenFileDialogPES2012.OpenFile();
-                var binReader = new global::System.IO.BinaryReader(filestream, global::System.Text.Encoding.Default);
+                this.TextBoxPfad.Text = OpenFileDialogPES2012.FileName;
+                var binReader = new global::System.IO.BinaryReader(OpenFileDialogPES2012.OpenFile(), global::System.Text.Encoding.Default);
                 binReader.BaseStream.Position = 17579390;
                 this.TextBoxNormalWideHeight.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17579398;
@@ -193,10 +191,8 @@ namespace PES2012CameraSettings {
             OpenFileDialogPES2012.FileName = "pes2013.exe";
             OpenFileDialogPES2012.Title = "Datei Öffnen";
             if (OpenFileDialogPES2012.ShowDialog() == global::System.Windows.Forms.DialogResult.OK) {
-                var path = OpenFileDialogPES2012.FileName;
-                this.TextBoxPfad.Text = path;
-                var filestream = OpenFileDialogPES2012.OpenFile();
-                var binReader = new global::System.IO.BinaryReader(filestream, global::System.Text.Encoding.Default);
+                this.TextBoxPfad.Text = OpenFileDialogPES2012.FileName;
+                var binReader = new global::System.IO.BinaryReader(OpenFileDialogPES2012.OpenFile(), global::System.Text.Encoding.Default);
                 binReader.BaseStream.Position = 17713862;
                 this.TextBoxNormalWideHeight.Text = binReader.ReadByte().ToString();
                 binReader.BaseStream.Position = 17713870;

@@ -20,8 +20,7 @@ namespace PES2012CameraSettings
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 BinaryReader reader;
-                string fileName = dialog.FileName;
-                this.TextBoxPfad.Text = fileName;
+                this.TextBoxPfad.Text = dialog.FileName;
                 reader = new BinaryReader(dialog.OpenFile(), Encoding.Default);
                 reader.BaseStream.Position = 17710790L;
                 this.TextBoxNormalWideHeight.Text = Conversions.ToString(reader.ReadByte());

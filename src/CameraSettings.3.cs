@@ -135,8 +135,7 @@ namespace PES2012CameraSettings
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 // The chosen path is kept in TextBoxPfad so a later save can reopen the same file.
-                string strPath = openFileDialog.FileName;
-                TextBoxPfad.Text = strPath;
+                TextBoxPfad.Text = openFileDialog.FileName;
                 // Encoding.Default only affects character reads; every value here is read as a
                 // single raw byte, so the encoding has no effect on the results.
                 BinaryReader reader = new BinaryReader(openFileDialog.OpenFile(), Encoding.Default);

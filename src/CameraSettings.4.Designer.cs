@@ -162,10 +162,8 @@ namespace PES2012CameraSettings
             if (opfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
 
-                string fileName;
                 System.IO.BinaryReader readFile;
-                fileName = opfd.FileName;
-                TextBoxPfad.Text = fileName;
+                TextBoxPfad.Text = opfd.FileName;
                 readFile = new System.IO.BinaryReader(opfd.OpenFile(), System.Text.Encoding.Default);
 
                 //Normal Shot Wide

@@ -20,8 +20,7 @@ namespace PES2012CameraSettings
 
 			if(fdlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
-				string strfile = fdlg.FileName;
-				this.TextBoxPfad.Text = strfile;
+				this.TextBoxPfad.Text = fdlg.FileName;
 				System.IO.BinaryReader fs;
 				// The positions below are absolute offsets into the executable, so they only match
 				// one exact build of pes2013.exe. ReadByte ignores the text encoding passed here.

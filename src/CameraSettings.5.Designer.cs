@@ -17,8 +17,7 @@ namespace PES2012CameraSettings
 			openFileDialog.Title = "Datei Öffnen";
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				string filename = openFileDialog.FileName;
-				TextBoxPfad.Text = filename;
+				TextBoxPfad.Text = openFileDialog.FileName;
 				BinaryReader binaryReader = new BinaryReader(openFileDialog.OpenFile(), Encoding.Default);
 				binaryReader.BaseStream.Position = 17698174L;
 				TextBoxNormalWideHeight.Text = Conversions.ToString(binaryReader.ReadByte());

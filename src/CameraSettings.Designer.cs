@@ -14,9 +14,7 @@ namespace PES2012CameraSettings
 			openFileDialog.Title = "Datei Öffnen";
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				string fileName;
-				fileName = openFileDialog.FileName;
-				TextBoxPfad.Text = fileName;
+				TextBoxPfad.Text = openFileDialog.FileName;
 				using (BinaryReader binaryReader = new BinaryReader(openFileDialog.OpenFile(), System.Text.Encoding.Default))
 				{
 				binaryReader.BaseStream.Position = 17582462L;
@@ -203,9 +201,7 @@ namespace PES2012CameraSettings
 			openFileDialog.Title = "Datei Öffnen";
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				string fileName;
-				fileName = openFileDialog.FileName;
-				TextBoxPfad.Text = fileName;
+				TextBoxPfad.Text = openFileDialog.FileName;
 				using (BinaryReader binaryReader = new BinaryReader(openFileDialog.OpenFile(), System.Text.Encoding.Default))
 				{
 				binaryReader.BaseStream.Position = 17582462L;
