@@ -7,22 +7,6 @@ namespace PES2012CameraSettings
 
     public partial class CameraSettings : Form
     {
-        internal virtual ToolStripMenuItem SaveEXECrackedToolStripMenuItem { get; set; }
-
-        internal virtual ToolStripMenuItem ToolStripOpenSkidrow1 { get; set; }
-
-        internal virtual ToolStripMenuItem ToolStripSaveReloaded1 { get; set; }
-
-        internal virtual ToolStripMenuItem ToolStripOpenReloaded1 { get; set; }
-
-        internal virtual ToolStripMenuItem ToolStripSaveSkidrow1 { get; set; }
-
-        internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSAVE11 { get; set; }
-
-        internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSave12 { get; set; }
-
-        internal virtual ToolStripMenuItem RELOADEDToolStripMenuItemSave13 { get; set; }
-
         private void RELOADEDToolStripMenuItemRELOADED14_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
