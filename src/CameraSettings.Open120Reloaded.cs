@@ -114,7 +114,7 @@ namespace PES2012CameraSettings
                 this.CheckBoxEXE120cracked.Checked = true;
                 // The other open and save routes are disabled so that only the save matching this
                 // executable's offsets stays available. ToolStripSaveReloaded1 is disabled twice,
-                // once here and again at 121.
+                // once here and again a few lines below.
                 this.ToolStripOpenSkidrow1.Enabled = false;
                 this.ToolStripOpenReloaded1.Enabled = false;
                 this.ToolStripSaveReloaded1.Enabled = false;
